@@ -1,0 +1,797 @@
+namespace DorraTec
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using System.Runtime.InteropServices.ComTypes;
+	using Microsoft.Win32;
+	using System.Collections;
+
+	internal sealed partial class _IJalvavanIREvents_EventProvider : _IJalvavanIREvents_Event, IDisposable 
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Builds the source interface id from a fixed byte layout and asks the container for that
+		/// connection point. The event list is created here too, so both stay null until the first
+		/// handler is added.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint pCP;
+			Guid tmp_guid;
+			byte[] tmp_guid_bytes = new byte[16];
+			tmp_guid_bytes[0] = (byte)69;
+			tmp_guid_bytes[1] = (byte)73;
+			tmp_guid_bytes[2] = (byte)72;
+			tmp_guid_bytes[3] = (byte)80;
+			tmp_guid_bytes[4] = (byte)69;
+			tmp_guid_bytes[5] = (byte)71;
+			tmp_guid_bytes[6] = (byte)83;
+			tmp_guid_bytes[7] = (byte)84;
+			tmp_guid_bytes[8] = (byte)32;
+			tmp_guid_bytes[9] = (byte)0;
+			tmp_guid_bytes[10] = (byte)0;
+			tmp_guid_bytes[11] = (byte)0;
+			tmp_guid_bytes[12] = (byte)0;
+			tmp_guid_bytes[13] = (byte)0;
+			tmp_guid_bytes[14] = (byte)0;
+			tmp_guid_bytes[15] = (byte)22;
+			tmp_guid = new Guid(tmp_guid_bytes);
+
+			pCP = null;
+			// The connection point is stored as returned; nothing here checks it for null before
+			// Advise uses it.
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
+			this.m_ConnectionPoint = pCP;
+			this.m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void add_OnAttach(_IJalvavanIREvents_OnAttachEventHandler value)
+		{
+			_IJalvavanIREvents_SinkHelper pEventSink;
+			int dwCookie;
+			bool __lockTaken = false;
+			try
+			{
+				// Every add and remove locks on this instance, so Init, Advise and Unadvise never
+				// interleave with changes to the helper list.
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				// The connection point is found lazily, on the first subscription or on the first
+				// one after the last handler was removed.
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				// Each handler gets its own sink and its own Advise call, so the source calls one
+				// sink per subscription, and the cookie ties that sink to its Unadvise.
+				pEventSink = new _IJalvavanIREvents_SinkHelper();
+				dwCookie = 0;
+				// The delegate is stored only after Advise succeeds. If Advise throws, the sink is
+				// never added to the list and the lock is still released in finally.
+				this.m_ConnectionPoint.Advise(pEventSink, out dwCookie);
+				pEventSink.m_dwCookie = dwCookie;
+				pEventSink.m_OnAttachDelegate = value;
+				this.m_aEventSinkHelpers.Add(pEventSink);
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnAttach(_IJalvavanIREvents_OnAttachEventHandler value)
+		{
+			int dwMaxCount;
+			int Cookie;
+			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
+			bool __lockTaken = false;
+
+			try
+			{
+
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				// The list is null before the first add and after the last remove. Removing a
+				// handler in either state does nothing.
+				if (this.m_aEventSinkHelpers != null)
+				{
+					dwMaxCount = this.m_aEventSinkHelpers.Count;
+					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					{
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						// One helper exists per subscription, and only one of its delegate fields
+						// is set. Helpers made for other events have this field null and are
+						// skipped.
+						if (pEventSinkHelper.m_OnAttachDelegate != null)
+						{
+							if (pEventSinkHelper.m_OnAttachDelegate.Equals(value) == true)
+							{
+								// Removal happens before Unadvise, and the loop breaks at once
+								// because RemoveAt shifts later entries down and dwMaxCount is now
+								// one too high. Only the first helper whose delegate equals value
+								// is removed, so a handler added twice must be removed twice.
+								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
+								// The count was read before RemoveAt, so a value of 1 or less
+								// means the helper just removed was the last one. The connection
+								// point is then released and both fields set to null, so the next
+								// add calls Init again and finds the connection point anew.
+								if (dwMaxCount <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnAttach. Only the delegate field set on the new sink differs.
+		/// </summary>
+		public void add_OnDetach(_IJalvavanIREvents_OnDetachEventHandler value)
+		{
+			_IJalvavanIREvents_SinkHelper pEventSink;
+			int dwCookie;
+			bool __lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				pEventSink = new _IJalvavanIREvents_SinkHelper();
+				dwCookie = 0;
+				this.m_ConnectionPoint.Advise(pEventSink, out dwCookie);
+				pEventSink.m_dwCookie = dwCookie;
+				pEventSink.m_OnDetachDelegate = value;
+				this.m_aEventSinkHelpers.Add(pEventSink);
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same matching and teardown as remove_OnAttach, applied to the detach delegate field.
+		/// </summary>
+		public void remove_OnDetach(_IJalvavanIREvents_OnDetachEventHandler value)
+		{
+			int dwMaxCount;
+			int Cookie;
+			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
+			bool __lockTaken = false;
+
+			try
+			{
+
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_aEventSinkHelpers != null)
+				{
+					dwMaxCount = this.m_aEventSinkHelpers.Count;
+					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					{
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						if (pEventSinkHelper.m_OnDetachDelegate != null)
+						{
+							if (pEventSinkHelper.m_OnDetachDelegate.Equals(value) == true)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
+								if (dwMaxCount <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnAttach, storing the error handler.
+		/// </summary>
+		public void add_OnError(_IJalvavanIREvents_OnErrorEventHandler value)
+		{
+			_IJalvavanIREvents_SinkHelper pEventSink;
+			int dwCookie;
+			bool __lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				pEventSink = new _IJalvavanIREvents_SinkHelper();
+				dwCookie = 0;
+				this.m_ConnectionPoint.Advise(pEventSink, out dwCookie);
+				pEventSink.m_dwCookie = dwCookie;
+				pEventSink.m_OnErrorDelegate = value;
+				this.m_aEventSinkHelpers.Add(pEventSink);
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same matching and teardown as remove_OnAttach, applied to the error delegate field.
+		/// </summary>
+		public void remove_OnError(_IJalvavanIREvents_OnErrorEventHandler value)
+		{
+			int dwMaxCount;
+			int Cookie;
+			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
+			bool __lockTaken = false;
+
+			try
+			{
+
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_aEventSinkHelpers != null)
+				{
+					dwMaxCount = this.m_aEventSinkHelpers.Count;
+					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					{
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						if (pEventSinkHelper.m_OnErrorDelegate != null)
+						{
+							if (pEventSinkHelper.m_OnErrorDelegate.Equals(value) == true)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
+								if (dwMaxCount <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnAttach, storing the server connect handler.
+		/// </summary>
+		public void add_OnServerConnect(_IJalvavanIREvents_OnServerConnectEventHandler value)
+		{
+			_IJalvavanIREvents_SinkHelper pEventSink;
+			int dwCookie;
+			bool __lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				pEventSink = new _IJalvavanIREvents_SinkHelper();
+				dwCookie = 0;
+				this.m_ConnectionPoint.Advise(pEventSink, out dwCookie);
+				pEventSink.m_dwCookie = dwCookie;
+				pEventSink.m_OnServerConnectDelegate = value;
+				this.m_aEventSinkHelpers.Add(pEventSink);
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same matching and teardown as remove_OnAttach, applied to the server connect delegate
+		/// field.
+		/// </summary>
+		public void remove_OnServerConnect(_IJalvavanIREvents_OnServerConnectEventHandler value)
+		{
+			int dwMaxCount;
+			int Cookie;
+			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
+			bool __lockTaken = false;
+
+			try
+			{
+
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_aEventSinkHelpers != null)
+				{
+					dwMaxCount = this.m_aEventSinkHelpers.Count;
+					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					{
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						if (pEventSinkHelper.m_OnServerConnectDelegate != null)
+						{
+							if (pEventSinkHelper.m_OnServerConnectDelegate.Equals(value) == true)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
+								if (dwMaxCount <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnAttach, storing the server disconnect handler.
+		/// </summary>
+		public void add_OnServerDisconnect(_IJalvavanIREvents_OnServerDisconnectEventHandler value)
+		{
+			_IJalvavanIREvents_SinkHelper pEventSink;
+			int dwCookie;
+			bool __lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				pEventSink = new _IJalvavanIREvents_SinkHelper();
+				dwCookie = 0;
+				this.m_ConnectionPoint.Advise(pEventSink, out dwCookie);
+				pEventSink.m_dwCookie = dwCookie;
+				pEventSink.m_OnServerDisconnectDelegate = value;
+				this.m_aEventSinkHelpers.Add(pEventSink);
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same matching and teardown as remove_OnAttach, applied to the server disconnect delegate
+		/// field.
+		/// </summary>
+		public void remove_OnServerDisconnect(_IJalvavanIREvents_OnServerDisconnectEventHandler value)
+		{
+			int dwMaxCount;
+			int Cookie;
+			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
+			bool __lockTaken = false;
+
+			try
+			{
+
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_aEventSinkHelpers != null)
+				{
+					dwMaxCount = this.m_aEventSinkHelpers.Count;
+					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					{
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						if (pEventSinkHelper.m_OnServerDisconnectDelegate != null)
+						{
+							if (pEventSinkHelper.m_OnServerDisconnectDelegate.Equals(value) == true)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
+								if (dwMaxCount <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnAttach, storing the code handler.
+		/// </summary>
+		public void add_OnCode(_IJalvavanIREvents_OnCodeEventHandler value)
+		{
+			_IJalvavanIREvents_SinkHelper pEventSink;
+			int dwCookie;
+			bool __lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				pEventSink = new _IJalvavanIREvents_SinkHelper();
+				dwCookie = 0;
+				this.m_ConnectionPoint.Advise(pEventSink, out dwCookie);
+				pEventSink.m_dwCookie = dwCookie;
+				pEventSink.m_OnCodeDelegate = value;
+				this.m_aEventSinkHelpers.Add(pEventSink);
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same matching and teardown as remove_OnAttach, applied to the code delegate field.
+		/// </summary>
+		public void remove_OnCode(_IJalvavanIREvents_OnCodeEventHandler value)
+		{
+			int dwMaxCount;
+			int Cookie;
+			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
+			bool __lockTaken = false;
+
+			try
+			{
+
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_aEventSinkHelpers != null)
+				{
+					dwMaxCount = this.m_aEventSinkHelpers.Count;
+					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					{
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						if (pEventSinkHelper.m_OnCodeDelegate != null)
+						{
+							if (pEventSinkHelper.m_OnCodeDelegate.Equals(value) == true)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
+								if (dwMaxCount <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnAttach, storing the learn handler.
+		/// </summary>
+		public void add_OnLearn(_IJalvavanIREvents_OnLearnEventHandler value)
+		{
+			_IJalvavanIREvents_SinkHelper pEventSink;
+			int dwCookie;
+			bool __lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				pEventSink = new _IJalvavanIREvents_SinkHelper();
+				dwCookie = 0;
+				this.m_ConnectionPoint.Advise(pEventSink, out dwCookie);
+				pEventSink.m_dwCookie = dwCookie;
+				pEventSink.m_OnLearnDelegate = value;
+				this.m_aEventSinkHelpers.Add(pEventSink);
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same matching and teardown as remove_OnAttach, applied to the learn delegate field.
+		/// </summary>
+		public void remove_OnLearn(_IJalvavanIREvents_OnLearnEventHandler value)
+		{
+			int dwMaxCount;
+			int Cookie;
+			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
+			bool __lockTaken = false;
+
+			try
+			{
+
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_aEventSinkHelpers != null)
+				{
+					dwMaxCount = this.m_aEventSinkHelpers.Count;
+					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					{
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						if (pEventSinkHelper.m_OnLearnDelegate != null)
+						{
+							if (pEventSinkHelper.m_OnLearnDelegate.Equals(value) == true)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
+								if (dwMaxCount <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_OnAttach, storing the raw data handler.
+		/// </summary>
+		public void add_OnRawData(_IJalvavanIREvents_OnRawDataEventHandler value)
+		{
+			_IJalvavanIREvents_SinkHelper pEventSink;
+			int dwCookie;
+			bool __lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				pEventSink = new _IJalvavanIREvents_SinkHelper();
+				dwCookie = 0;
+				this.m_ConnectionPoint.Advise(pEventSink, out dwCookie);
+				pEventSink.m_dwCookie = dwCookie;
+				pEventSink.m_OnRawDataDelegate = value;
+				this.m_aEventSinkHelpers.Add(pEventSink);
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same matching and teardown as remove_OnAttach, applied to the raw data delegate field.
+		/// </summary>
+		public void remove_OnRawData(_IJalvavanIREvents_OnRawDataEventHandler value)
+		{
+			int dwMaxCount;
+			int Cookie;
+			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
+			bool __lockTaken = false;
+
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				if (this.m_aEventSinkHelpers != null)
+				{
+					dwMaxCount = this.m_aEventSinkHelpers.Count;
+					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					{
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						if (pEventSinkHelper.m_OnRawDataDelegate != null)
+						{
+							if (pEventSinkHelper.m_OnRawDataDelegate.Equals(value) == true)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
+								if (dwMaxCount <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (__lockTaken) System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// The container is cast at construction, so an object that is not an
+		/// IConnectionPointContainer fails here rather than at the first subscription.
+		/// </summary>
+		public _IJalvavanIREvents_EventProvider(Object container)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		/// <summary>
+		/// Runs the finalization logic at once and then suppresses the finalizer, so that cleanup
+		/// runs only once.
+		/// </summary>
+		public void Dispose()
+		{
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+	}
+
+    /// <summary>
+    /// Event proxy.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IJalvavanStepperEvents_SinkHelper : _IJalvavanStepperEvents
+    {
+        /// <summary>
+        /// Only one of these fields is set on each instance, by the provider that created it. Each
+        /// callback below ignores the event when its own field is null.
+        /// </summary>
+        public _IJalvavanStepperEvents_OnAttachEventHandler m_OnAttachDelegate;
+        public _IJalvavanStepperEvents_OnDetachEventHandler m_OnDetachDelegate;
+        public _IJalvavanStepperEvents_OnErrorEventHandler m_OnErrorDelegate;
+        public _IJalvavanStepperEvents_OnServerConnectEventHandler m_OnServerConnectDelegate;
+        public _IJalvavanStepperEvents_OnServerDisconnectEventHandler m_OnServerDisconnectDelegate;
+        public _IJalvavanStepperEvents_OnInputChangeEventHandler m_OnInputChangeDelegate;
+        public _IJalvavanStepperEvents_OnPositionChangeEventHandler m_OnPositionChangeDelegate;
+        public _IJalvavanStepperEvents_OnCurrentChangeEventHandler m_OnCurrentChangeDelegate;
+        public _IJalvavanStepperEvents_OnVelocityChangeEventHandler m_OnVelocityChangeDelegate;
+
+        /// <summary>
+        /// This holds the Advise cookie and is needed to Unadvise this exact sink later.
+        /// </summary>
+        public int m_dwCookie;
+
+        /// <summary>
+        /// The stepper source calls every advised sink for every event. Sinks made for other events
+        /// have a null field here and do nothing.
+        /// </summary>
+        public void OnAttach()
+        {
+            if (m_OnAttachDelegate != null) 
+            { 
+                 m_OnAttachDelegate();
+ return; 
+            } 
+        }
+
+        public void OnDetach()
+        {
+            if (m_OnDetachDelegate != null) 
+            { 
+                 m_OnDetachDelegate();
+ return; 
+            } 
+        }
+
+        /// <summary>
+        /// The description and error code are passed to the handler unchanged.
+        /// </summary>
+        public void OnError(string Description, JalvavanCOM_Error ErrorCode)
+        {
+            if (m_OnErrorDelegate != null) 
+            { 
+                 m_OnErrorDelegate(Description, ErrorCode);
+ return; 
+            } 
+        }
+
+        public void OnServerConnect()
+        {
+            if (m_OnServerConnectDelegate != null) 
+            { 
+                 m_OnServerConnectDelegate();
+ return; 
+            } 
+        }
+
+        public void OnServerDisconnect()
+        {
+            if (m_OnServerDisconnectDelegate != null) 
+            { 
+                 m_OnServerDisconnectDelegate();
+ return; 
+            } 
+        }
+
+        /// <summary>
+        /// The index and new value are forwarded as received, with no range check.
+        /// </summary>
+        public void OnInputChange(int index, bool newVal)
+        {
+            if (m_OnInputChangeDelegate != null) 
+            { 
+                 m_OnInputChangeDelegate(index,newVal);
+ return; 
+            } 
+        }
+
+        public void OnPositionChange(int index, int value)
+        {
+            if (m_OnPositionChangeDelegate != null) 
+            { 
+                 m_OnPositionChangeDelegate(index,value);
+ return; 
+            } 
+        }
+
+        public void OnCurrentChange(int index, double value)
+        {
+            if (m_OnCurrentChangeDelegate != null) 
+            { 
+                 m_OnCurrentChangeDelegate(index,value);
+ return; 
+            } 
+        }
+
+        public void OnVelocityChange(int index, double value)
+        {
+            if (m_OnVelocityChangeDelegate != null) 
+            { 
+                 m_OnVelocityChangeDelegate(index,value);
+ return; 
+            } 
+        }
+		/// <summary>
+		/// The constructor is internal, so only code in this assembly can create sinks. All
+		/// delegates start null and the cookie starts at zero until Advise assigns one.
+		/// </summary>
+		internal _IJalvavanStepperEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_OnAttachDelegate = null;
+			m_OnDetachDelegate = null;
+			m_OnErrorDelegate = null;
+			m_OnServerConnectDelegate = null;
+			m_OnServerDisconnectDelegate = null;
+			m_OnInputChangeDelegate = null;
+			m_OnPositionChangeDelegate = null;
+			m_OnCurrentChangeDelegate = null;
+			m_OnVelocityChangeDelegate = null;
+		}
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DorraTec
+{
+	/// <summary>
+	/// Callback for an interface kit digital input change: Index selects the input and NewState is
+	/// its new level.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void _IJalvavanInterfaceKitEvents_OnInputChangeEventHandler([In] int Index, [In] bool NewState);
+}

@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DorraTec
+{
+	/// <summary>
+	/// Callback for the LED attach event. It carries no arguments.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void _IJalvavanLEDEvents_OnAttachEventHandler();
+}

@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DorraTec
+{
+	/// <summary>
+	/// Callback raised when the pH sensor server connection is made.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void _IJalvavanPHSensorEvents_OnServerConnectEventHandler();
+}

@@ -1,0 +1,170 @@
+namespace DorraTec
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Sequential layout with Pack=8 keeps the three inline double arrays and the two ints in
+    /// declaration order on 8-byte boundaries; reordering or adding fields changes the native
+    /// layout and corrupts every value read from the sensor.
+    /// </summary>
+    [Guid("50484945-4745-5453-2000-800900000017"), StructLayout(LayoutKind.Sequential, Pack=8)]
+    public struct JalvavanSpatial_SpatialEventData
+    {
+        /// <summary>
+        /// Fixed-size inline array of exactly 3 elements; when marshaling back, an array of any
+        /// other length fails, so assign a new double[3] before passing the struct out.
+        /// </summary>
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst=3, ArraySubType=(UnmanagedType)0x50)]
+        public double[] Acceleration;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst=3, ArraySubType=(UnmanagedType)0x50)]
+        public double[] angularRate;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst=3, ArraySubType=(UnmanagedType)0x50)]
+        public double[] magneticField;
+        /// <summary>
+        /// Sample timestamp is split in two: total time is time_seconds plus time_microseconds /
+        /// 1,000,000, so 2 and 500000 give 2.5 seconds.
+        /// </summary>
+        public int time_seconds;
+        public int time_microseconds;
+    }
+
+    /// <summary>
+    /// ClassInterface value 0 means no class interface is generated; every call goes through the
+    /// implemented interfaces, and events come from _IJalvavanStepperEvents via the
+    /// ComSourceInterfaces string, which must stay double-null terminated.
+    /// </summary>
+    [ComImport, TypeLibType((short) 2), ComSourceInterfaces("DorraTec._IJalvavanStepperEvents\0\0"), ClassInterface((short) 0), Guid("50484945-4745-5453-3000-00000000000F")]
+    public class JalvavanStepperClass : IJalvavanStepper, JalvavanStepper, _IJalvavanStepperEvents_Event, IJalvavan
+    {
+        /// <summary>
+        /// Each DispId must match the dispatch ID in the type library; late-bound callers resolve
+        /// members by these numbers, so changing one routes the call to a different member.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x207)]
+        public virtual extern void Open([In, Optional] int SerialNumber);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(520)]
+        public virtual extern void OpenRemote([In, Optional, MarshalAs(UnmanagedType.BStr)] string ServerID, [In, Optional] int SerialNumber, [In, Optional, MarshalAs(UnmanagedType.BStr)] string Password);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x209)]
+        public virtual extern void OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string IPAddress, [In] int port, [In, Optional] int SerialNumber, [In, Optional, MarshalAs(UnmanagedType.BStr)] string Password);
+        [DispId(0x20a), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Close();
+        [DispId(0x20f), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void EnableLogging([In] int level, [In, MarshalAs(UnmanagedType.BStr)] string @file);
+        [DispId(0x210), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void DisableLogging();
+        [DispId(0x211), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Log([In] int level, [In, MarshalAs(UnmanagedType.BStr)] string ident, [In, MarshalAs(UnmanagedType.BStr)] string Log);
+        /// <summary>
+        /// Blocks for up to the given milliseconds while waiting for the board to attach.
+        /// </summary>
+        [DispId(530), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void WaitForAttachment([In] int milliseconds);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x213)]
+        public virtual extern void EnableVerboseErrors([In] bool state);
+        /// <summary>
+        /// Indexed accessors take the motor index first; getter and setter pairs share a DispId,
+        /// like a COM property with an index parameter.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x101)]
+        public virtual extern int get_TargetPosition([In] int Index);
+        /// <summary>
+        /// Target position is an int step count; its valid range comes from get_PositionMin and
+        /// get_PositionMax for the same index.
+        /// </summary>
+        [DispId(0x101), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern void set_TargetPosition([In] int Index, [In] int pVal);
+        [DispId(0x102), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern double get_Acceleration([In] int Index);
+        /// <summary>
+        /// Acceleration, velocity limit and current limit are doubles; their ranges come from the
+        /// matching Min and Max getters for the same index.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x102)]
+        public virtual extern void set_Acceleration([In] int Index, [In] double pVal);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x103)]
+        public virtual extern double get_VelocityLimit([In] int Index);
+        [DispId(0x103), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_VelocityLimit([In] int Index, [In] double pVal);
+        [DispId(0x104), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern double get_CurrentLimit([In] int Index);
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x104)]
+        public virtual extern void set_CurrentLimit([In] int Index, [In] double pVal);
+        /// <summary>
+        /// Current, Velocity, InputState and Stopped expose getters only, so they are state
+        /// reported by the board rather than settings.
+        /// </summary>
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x105)]
+        public virtual extern double get_Current([In] int Index);
+        [DispId(0x108), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_InputState([In] int Index);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x109)]
+        public virtual extern int get_PositionMin([In] int Index);
+        [SpecialName, DispId(0x10a), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int get_PositionMax([In] int Index);
+        [DispId(0x10b), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern double get_AccelerationMin([In] int Index);
+        [DispId(0x10c), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern double get_AccelerationMax([In] int Index);
+        [DispId(0x10d), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern double get_VelocityMin([In] int Index);
+        [DispId(270), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern double get_VelocityMax([In] int Index);
+        [DispId(0x10f), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern double get_Velocity([In] int Index);
+        [DispId(0x110), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern bool get_Engaged([In] int Index);
+        /// <summary>
+        /// Engaged turns power to the motor at this index on or off.
+        /// </summary>
+        [SpecialName, DispId(0x110), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Engaged([In] int Index, [In] bool pVal);
+        [DispId(0x111), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_Stopped([In] int Index);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x112), SpecialName]
+        public virtual extern double get_CurrentMin([In] int Index);
+        [SpecialName, DispId(0x113), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern double get_CurrentMax([In] int Index);
+        /// <summary>
+        /// Explicit IJalvavan members repeat the public methods above with no DispId of their own,
+        /// so calls made through the IJalvavan interface use that interface's dispatch table.
+        /// </summary>
+        extern string IJalvavan.DeviceType { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        extern int IJalvavan.SerialNumber { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string IJalvavan.Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        /// <summary>
+        /// Label is the only IJalvavan property here with a setter; the string goes in as a BSTR.
+        /// </summary>
+        extern string IJalvavan.Label { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        extern bool IJalvavan.IsAttached { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int IJalvavan.DeviceVersion { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string IJalvavan.LibraryVersion { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IJalvavan.Open([In, Optional] int SerialNumber);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IJalvavan.OpenRemote([In, Optional, MarshalAs(UnmanagedType.BStr)] string ServerID, [In, Optional] int SerialNumber, [In, Optional, MarshalAs(UnmanagedType.BStr)] string Password);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IJalvavan.OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string IPAddress, [In] int port, [In, Optional] int SerialNumber, [In, Optional, MarshalAs(UnmanagedType.BStr)] string Password);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IJalvavan.Close();
+        /// <summary>
+        /// Lowercase port stands as declared by the interface and must keep that spelling to match
+        /// it.
+        /// </summary>
+        extern int IJalvavan.port { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string IJalvavan.Address { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        extern string IJalvavan.ServerID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        extern bool IJalvavan.IsAttachedToServer { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IJalvavan.EnableLogging([In] int level, [In, MarshalAs(UnmanagedType.BStr)] string @file);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IJalvavan.DisableLogging();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IJalvavan.Log([In] int level, [In, MarshalAs(UnmanagedType.BStr)] string ident, [In, MarshalAs(UnmanagedType.BStr)] string Log);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IJalvavan.WaitForAttachment([In] int milliseconds);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IJalvavan.EnableVerboseErrors([In] bool state);
+    }
+}
