@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using System.Threading;
+using EndPointWCFLibraries;
+
+namespace Example
+{
+    public static class Program
+    {
+        public static void Main()
+        {
+            string xmlPath = Path.Combine(Path.GetTempPath(), "example-db.xml");
+            string responsePath = Path.Combine(Path.GetTempPath(), "example-response.txt");
+            XmlDB.createXmlDB(xmlPath);
+            Response.createResponseFile(responsePath);
+            File.Delete(responsePath);
+
+            var consumer = new Thread(() =>
+            {
+                var task = (TaskLibrary.Task)TaskQueue.TaskQueue.dequeue();
+                XmlDB.openXmlDB();
+                XmlDB.addXmlDBRecord(task.taskID, 1, 1, task.recovery, 21.5, "C", DateTime.Now);
+                XmlDB.saveXmlDB();
+                Response.saveResponse("task " + task.taskID + " from " + task.source + " done");
+            });
+            consumer.Start();
+            TaskQueue.TaskQueue.enqueue(new TaskLibrary.Task { taskID = 42, source = "example", recovery = false });
+            consumer.Join();
+
+            Console.WriteLine(File.ReadAllText(xmlPath));
+            Console.WriteLine(File.ReadAllText(responsePath));
+        }
+    }
+}
