@@ -84,7 +84,7 @@ namespace DorraTec
     /// added gets its own sink and cookie, so the number of live connections equals the number of
     /// handlers.
     /// </summary>
-    internal sealed class _IJalvavanLEDEvents_EventProvider : _IJalvavanLEDEvents_Event, IDisposable
+    internal sealed partial class _IJalvavanLEDEvents_EventProvider : _IJalvavanLEDEvents_Event, IDisposable
     {
         /// <summary>
         /// The cast throws InvalidCastException if objSource is not an IConnectionPointContainer.

@@ -187,6 +187,12 @@ namespace DorraTec
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
+		public virtual extern event _IJalvavanPHSensorEvents_OnAttachEventHandler OnAttach;
+		public virtual extern event _IJalvavanPHSensorEvents_OnDetachEventHandler OnDetach;
+		public virtual extern event _IJalvavanPHSensorEvents_OnErrorEventHandler OnError;
+		public virtual extern event _IJalvavanPHSensorEvents_OnServerConnectEventHandler OnServerConnect;
+		public virtual extern event _IJalvavanPHSensorEvents_OnServerDisconnectEventHandler OnServerDisconnect;
+		public virtual extern event _IJalvavanPHSensorEvents_OnPHChangeEventHandler OnPHChange;
 	}
 
 	/// <summary>
@@ -329,5 +335,13 @@ namespace DorraTec
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
+		public virtual extern event _IJalvavanRFIDEvents_OnAttachEventHandler OnAttach;
+		public virtual extern event _IJalvavanRFIDEvents_OnDetachEventHandler OnDetach;
+		public virtual extern event _IJalvavanRFIDEvents_OnErrorEventHandler OnError;
+		public virtual extern event _IJalvavanRFIDEvents_OnServerConnectEventHandler OnServerConnect;
+		public virtual extern event _IJalvavanRFIDEvents_OnServerDisconnectEventHandler OnServerDisconnect;
+		public virtual extern event _IJalvavanRFIDEvents_OnTagEventHandler OnTag;
+		public virtual extern event _IJalvavanRFIDEvents_OnTagLostEventHandler OnTagLost;
+		public virtual extern event _IJalvavanRFIDEvents_OnOutputChangeEventHandler OnOutputChange;
 	}
 }

@@ -201,6 +201,13 @@ namespace DorraTec
         extern void IJalvavan.WaitForAttachment([In] int milliseconds);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IJalvavan.EnableVerboseErrors([In] bool state);
+        public virtual extern event _IJalvavanServoEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanServoEvents_OnDetachEventHandler OnDetach;
+        public virtual extern event _IJalvavanServoEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanServoEvents_OnServerConnectEventHandler OnServerConnect;
+        public virtual extern event _IJalvavanServoEvents_OnServerDisconnectEventHandler OnServerDisconnect;
+        public virtual extern event _IJalvavanServoEvents_OnPositionChangeEventHandler OnPositionChange;
+        public virtual extern event _IJalvavanServoEvents_OnMotorPositionChangeEventHandler OnMotorPositionChange;
     }
 
     /// <summary>
@@ -353,5 +360,11 @@ namespace DorraTec
         extern void IJalvavan.WaitForAttachment([In] int milliseconds);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IJalvavan.EnableVerboseErrors([In] bool state);
+        public virtual extern event _IJalvavanSpatialEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanSpatialEvents_OnDetachEventHandler OnDetach;
+        public virtual extern event _IJalvavanSpatialEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanSpatialEvents_OnServerConnectEventHandler OnServerConnect;
+        public virtual extern event _IJalvavanSpatialEvents_OnServerDisconnectEventHandler OnServerDisconnect;
+        public virtual extern event _IJalvavanSpatialEvents_OnSpatialDataEventHandler OnSpatialData;
     }
 }

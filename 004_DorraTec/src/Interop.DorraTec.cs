@@ -8,7 +8,7 @@ namespace DorraTec {
     /// own sink helper and its own Advise cookie, so each handler is a separate COM subscription.
     /// The connection point is held only while at least one helper is registered.
     /// </summary>
-    internal sealed class _IJalvavanAdvancedServoEvents_EventProvider :
+    internal sealed partial class _IJalvavanAdvancedServoEvents_EventProvider :
         _IJalvavanAdvancedServoEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;

@@ -4,84 +4,10 @@ using System.Runtime.InteropServices.ComTypes;
 namespace DorraTec
 {
 	/// <summary>
-	/// Sink that the COM object calls back through; each instance holds a delegate for one event
-	/// only, the rest stay null.
-	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	[ComVisible(false)]
-	[ClassInterface(ClassInterfaceType.None)]
-	public sealed class _IJalvavanServoEvents_SinkHelper : _IJalvavanServoEvents
-	{
-		public _IJalvavanServoEvents_OnAttachEventHandler m_OnAttachDelegate;
-		public _IJalvavanServoEvents_OnDetachEventHandler m_OnDetachDelegate;
-		public _IJalvavanServoEvents_OnErrorEventHandler m_OnErrorDelegate;
-		public _IJalvavanServoEvents_OnServerConnectEventHandler m_OnServerConnectDelegate;
-		public _IJalvavanServoEvents_OnServerDisconnectEventHandler m_OnServerDisconnectDelegate;
-		public _IJalvavanServoEvents_OnPositionChangeEventHandler m_OnPositionChangeDelegate;
-		public _IJalvavanServoEvents_OnMotorPositionChangeEventHandler m_OnMotorPositionChangeDelegate;
-		public int m_dwCookie;
-
-		public void OnAttach()
-		{
-			// A sink advised for a different event gets this callback too, so the null check lets
-			// it ignore events it was not built for.
-			if (this.m_OnAttachDelegate != null)
-				this.m_OnAttachDelegate();
-		}
-
-		public void OnDetach()
-		{
-			if (this.m_OnDetachDelegate != null)
-				this.m_OnDetachDelegate();
-		}
-
-		public void OnError(string Description, JalvavanCOM_Error ErrorNumber)
-		{
-			if (this.m_OnErrorDelegate != null)
-				this.m_OnErrorDelegate(Description, ErrorNumber);
-		}
-
-		public void OnServerConnect()
-		{
-			if (this.m_OnServerConnectDelegate != null)
-				this.m_OnServerConnectDelegate();
-		}
-
-		public void OnServerDisconnect()
-		{
-			if (this.m_OnServerDisconnectDelegate != null)
-				this.m_OnServerDisconnectDelegate();
-		}
-
-		public void OnPositionChange(double PositionValue)
-		{
-			if (this.m_OnPositionChangeDelegate != null)
-				this.m_OnPositionChangeDelegate(PositionValue);
-		}
-
-		public void OnMotorPositionChange(double Position)
-		{
-			if (this.m_OnMotorPositionChangeDelegate != null)
-				this.m_OnMotorPositionChangeDelegate(Position);
-		}
-
-		internal _IJalvavanServoEvents_SinkHelper()
-		{
-			this.m_dwCookie = 0;
-			this.m_OnAttachDelegate = null;
-			this.m_OnDetachDelegate = null;
-			this.m_OnErrorDelegate = null;
-			this.m_OnServerConnectDelegate = null;
-			this.m_OnServerDisconnectDelegate = null;
-			this.m_OnPositionChangeDelegate = null;
-			this.m_OnMotorPositionChangeDelegate = null;
-		}
-	}
-	/// <summary>
 	/// Bridges .NET event subscription to COM connection points for servo events, keeping one
 	/// advised sink per subscribed handler.
 	/// </summary>
-	sealed class _IJalvavanServoEvents_EventProvider : _IJalvavanServoEvents_Event, IDisposable
+	sealed partial class _IJalvavanServoEvents_EventProvider : _IJalvavanServoEvents_Event, IDisposable
 	{
 
 		//
@@ -644,7 +570,7 @@ namespace DorraTec
 	/// Bridges .NET event subscription to COM connection points for weight-sensor events, keeping
 	/// one advised sink per subscribed handler.
 	/// </summary>
-	sealed class _IJalvavanWeightSensorEvents_EventProvider : _IJalvavanWeightSensorEvents_Event, IDisposable
+	sealed partial class _IJalvavanWeightSensorEvents_EventProvider : _IJalvavanWeightSensorEvents_Event, IDisposable
 	{
 
 		//

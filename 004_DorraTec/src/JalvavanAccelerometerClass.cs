@@ -3,7 +3,6 @@ namespace DorraTec
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
 
     /// <summary>
     /// COM-imported coclass: the runtime creates the object from this CLSID and routes every call
@@ -165,5 +164,11 @@ namespace DorraTec
         extern void IJalvavan.WaitForAttachment([In] int milliseconds);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IJalvavan.EnableVerboseErrors([In] bool state);
+        public virtual extern event _IJalvavanAccelerometerEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanAccelerometerEvents_OnDetachEventHandler OnDetach;
+        public virtual extern event _IJalvavanAccelerometerEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanAccelerometerEvents_OnServerConnectEventHandler OnServerConnect;
+        public virtual extern event _IJalvavanAccelerometerEvents_OnServerDisconnectEventHandler OnServerDisconnect;
+        public virtual extern event _IJalvavanAccelerometerEvents_OnAccelerationChangeEventHandler OnAccelerationChange;
     }
 }

@@ -3,7 +3,6 @@ namespace DorraTec
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
 
     /// <summary>
     /// This is a separate CLSID from the accelerometer class, so creating one device type never
@@ -211,5 +210,13 @@ namespace DorraTec
         extern void IJalvavan.WaitForAttachment([In] int milliseconds);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IJalvavan.EnableVerboseErrors([In] bool state);
+        public virtual extern event _IJalvavanAdvancedServoEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanAdvancedServoEvents_OnDetachEventHandler OnDetach;
+        public virtual extern event _IJalvavanAdvancedServoEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanAdvancedServoEvents_OnServerConnectEventHandler OnServerConnect;
+        public virtual extern event _IJalvavanAdvancedServoEvents_OnServerDisconnectEventHandler OnServerDisconnect;
+        public virtual extern event _IJalvavanAdvancedServoEvents_OnPositionChangeEventHandler OnPositionChange;
+        public virtual extern event _IJalvavanAdvancedServoEvents_OnCurrentChangeEventHandler OnCurrentChange;
+        public virtual extern event _IJalvavanAdvancedServoEvents_OnVelocityChangeEventHandler OnVelocityChange;
     }
 }

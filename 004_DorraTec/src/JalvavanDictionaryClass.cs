@@ -35,5 +35,8 @@ namespace DorraTec
         /// </summary>
         [DispId(0x101), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void OpenRemoteIP([MarshalAs(UnmanagedType.BStr), In] string IPAddress, [In] int port, [In, Optional, MarshalAs(UnmanagedType.BStr)] string Password);
+        public virtual extern event _IJalvavanDictionaryEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanDictionaryEvents_OnServerConnectEventHandler OnServerConnect;
+        public virtual extern event _IJalvavanDictionaryEvents_OnServerDisconnectEventHandler OnServerDisconnect;
     }
 }

@@ -97,5 +97,12 @@ namespace DorraTec
         extern int IJalvavan.port { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern string IJalvavan.ServerID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         extern bool IJalvavan.IsAttachedToServer { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern event _IJalvavanEncoderEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanEncoderEvents_OnDetachEventHandler OnDetach;
+        public virtual extern event _IJalvavanEncoderEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanEncoderEvents_OnServerConnectEventHandler OnServerConnect;
+        public virtual extern event _IJalvavanEncoderEvents_OnServerDisconnectEventHandler OnServerDisconnect;
+        public virtual extern event _IJalvavanEncoderEvents_OnInputChangeEventHandler OnInputChange;
+        public virtual extern event _IJalvavanEncoderEvents_OnPositionChangeEventHandler OnPositionChange;
     }
 }

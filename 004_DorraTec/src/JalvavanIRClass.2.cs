@@ -167,5 +167,13 @@ namespace DorraTec
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
+		public virtual extern event _IJalvavanIREvents_OnAttachEventHandler OnAttach;
+		public virtual extern event _IJalvavanIREvents_OnDetachEventHandler OnDetach;
+		public virtual extern event _IJalvavanIREvents_OnErrorEventHandler OnError;
+		public virtual extern event _IJalvavanIREvents_OnServerConnectEventHandler OnServerConnect;
+		public virtual extern event _IJalvavanIREvents_OnServerDisconnectEventHandler OnServerDisconnect;
+		public virtual extern event _IJalvavanIREvents_OnCodeEventHandler OnCode;
+		public virtual extern event _IJalvavanIREvents_OnLearnEventHandler OnLearn;
+		public virtual extern event _IJalvavanIREvents_OnRawDataEventHandler OnRawData;
 	}
 }

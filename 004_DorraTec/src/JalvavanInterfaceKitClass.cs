@@ -185,5 +185,13 @@ namespace DorraTec
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
+		public virtual extern event _IJalvavanInterfaceKitEvents_OnAttachEventHandler OnAttach;
+		public virtual extern event _IJalvavanInterfaceKitEvents_OnDetachEventHandler OnDetach;
+		public virtual extern event _IJalvavanInterfaceKitEvents_OnErrorEventHandler OnError;
+		public virtual extern event _IJalvavanInterfaceKitEvents_OnServerConnectEventHandler OnServerConnect;
+		public virtual extern event _IJalvavanInterfaceKitEvents_OnServerDisconnectEventHandler OnServerDisconnect;
+		public virtual extern event _IJalvavanInterfaceKitEvents_OnInputChangeEventHandler OnInputChange;
+		public virtual extern event _IJalvavanInterfaceKitEvents_OnSensorChangeEventHandler OnSensorChange;
+		public virtual extern event _IJalvavanInterfaceKitEvents_OnOutputChangeEventHandler OnOutputChange;
 	}
 }

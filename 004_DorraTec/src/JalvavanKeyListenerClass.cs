@@ -21,5 +21,7 @@ namespace DorraTec
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(258)]
 		public virtual extern void Stop();
+		public virtual extern event _IJalvavanKeyListenerEvents_OnKeyChangeEventHandler OnKeyChange;
+		public virtual extern event _IJalvavanKeyListenerEvents_OnKeyRemovalEventHandler OnKeyRemoval;
 	}
 }

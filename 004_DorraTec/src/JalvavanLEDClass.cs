@@ -190,5 +190,10 @@ namespace DorraTec
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		extern void IJalvavan.EnableVerboseErrors([In] bool state);
+		public virtual extern event _IJalvavanLEDEvents_OnAttachEventHandler OnAttach;
+		public virtual extern event _IJalvavanLEDEvents_OnDetachEventHandler OnDetach;
+		public virtual extern event _IJalvavanLEDEvents_OnErrorEventHandler OnError;
+		public virtual extern event _IJalvavanLEDEvents_OnServerConnectEventHandler OnServerConnect;
+		public virtual extern event _IJalvavanLEDEvents_OnServerDisconnectEventHandler OnServerDisconnect;
 	}
 }

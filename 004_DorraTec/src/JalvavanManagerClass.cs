@@ -65,5 +65,10 @@ namespace DorraTec
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(265)]
 		public extern virtual void OpenRemoteIP([In] [MarshalAs(UnmanagedType.BStr)] string IPAddress, [In] int port, [In] [MarshalAs(UnmanagedType.BStr)] [Optional] string Password);
+		public virtual extern event _IJalvavanManagerEvents_OnAttachEventHandler OnAttach;
+		public virtual extern event _IJalvavanManagerEvents_OnDetachEventHandler OnDetach;
+		public virtual extern event _IJalvavanManagerEvents_OnErrorEventHandler OnError;
+		public virtual extern event _IJalvavanManagerEvents_OnServerConnectEventHandler OnServerConnect;
+		public virtual extern event _IJalvavanManagerEvents_OnServerDisconnectEventHandler OnServerDisconnect;
 	}
 }

@@ -229,5 +229,13 @@ namespace DorraTec
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		extern void IJalvavan.EnableVerboseErrors([In] bool state);
+		public virtual extern event _IJalvavanMotorControlEvents_OnAttachEventHandler OnAttach;
+		public virtual extern event _IJalvavanMotorControlEvents_OnDetachEventHandler OnDetach;
+		public virtual extern event _IJalvavanMotorControlEvents_OnErrorEventHandler OnError;
+		public virtual extern event _IJalvavanMotorControlEvents_OnServerConnectEventHandler OnServerConnect;
+		public virtual extern event _IJalvavanMotorControlEvents_OnServerDisconnectEventHandler OnServerDisconnect;
+		public virtual extern event _IJalvavanMotorControlEvents_OnInputChangeEventHandler OnInputChange;
+		public virtual extern event _IJalvavanMotorControlEvents_OnVelocityChangeEventHandler OnVelocityChange;
+		public virtual extern event _IJalvavanMotorControlEvents_OnMotorChangeEventHandler OnMotorChange;
 	}
 }

@@ -114,5 +114,11 @@ namespace DorraTec
         extern void IJalvavan.WaitForAttachment([In] int milliseconds);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IJalvavan.EnableVerboseErrors([In] bool state);
+        public virtual extern event _IJalvavanTemperatureSensorEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanTemperatureSensorEvents_OnDetachEventHandler OnDetach;
+        public virtual extern event _IJalvavanTemperatureSensorEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanTemperatureSensorEvents_OnServerConnectEventHandler OnServerConnect;
+        public virtual extern event _IJalvavanTemperatureSensorEvents_OnServerDisconnectEventHandler OnServerDisconnect;
+        public virtual extern event _IJalvavanTemperatureSensorEvents_OnTemperatureChangeEventHandler OnTemperatureChange;
     }
 }

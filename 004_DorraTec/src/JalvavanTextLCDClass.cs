@@ -86,5 +86,10 @@ namespace DorraTec
         extern void IJalvavan.WaitForAttachment([In] int milliseconds);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IJalvavan.EnableVerboseErrors([In] bool state);
+        public virtual extern event _IJalvavanTextLCDEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanTextLCDEvents_OnDetachEventHandler OnDetach;
+        public virtual extern event _IJalvavanTextLCDEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanTextLCDEvents_OnServerConnectEventHandler OnServerConnect;
+        public virtual extern event _IJalvavanTextLCDEvents_OnServerDisconnectEventHandler OnServerDisconnect;
     }
 }

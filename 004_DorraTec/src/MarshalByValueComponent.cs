@@ -87,6 +87,11 @@ namespace DorraTec {
 		extern void IJalvavan.Log([In]int level, [In, MarshalAs(UnmanagedType.BStr)] string ident, [In, MarshalAs(UnmanagedType.BStr)] string Log);
         extern void IJalvavan.WaitForAttachment([In]int milliseconds);
         extern void IJalvavan.EnableVerboseErrors([In]bool state);
+        public virtual extern event _IJalvavanTextLEDEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanTextLEDEvents_OnDetachEventHandler OnDetach;
+        public virtual extern event _IJalvavanTextLEDEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanTextLEDEvents_OnServerConnectEventHandler OnServerConnect;
+        public virtual extern event _IJalvavanTextLEDEvents_OnServerDisconnectEventHandler OnServerDisconnect;
     }
 
     /// <summary>
@@ -151,5 +156,11 @@ namespace DorraTec {
 		extern void IJalvavan.Log([In]int level, [In, MarshalAs(UnmanagedType.BStr)] string ident, [In, MarshalAs(UnmanagedType.BStr)] string Log);
         extern void IJalvavan.WaitForAttachment([In]int milliseconds);
         extern void IJalvavan.EnableVerboseErrors([In]bool state);
+        public virtual extern event _IJalvavanWeightSensorEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanWeightSensorEvents_OnDetachEventHandler OnDetach;
+        public virtual extern event _IJalvavanWeightSensorEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanWeightSensorEvents_OnServerConnectEventHandler OnServerConnect;
+        public virtual extern event _IJalvavanWeightSensorEvents_OnServerDisconnectEventHandler OnServerDisconnect;
+        public virtual extern event _IJalvavanWeightSensorEvents_OnWeightChangeEventHandler OnWeightChange;
     }
 }

@@ -12,7 +12,7 @@ namespace DorraTec
     /// added gets its own sink object and its own Advise cookie, so N handlers mean N live COM
     /// connections.
     /// </summary>
-    internal sealed class _IJalvavanPHSensorEvents_EventProvider : _IJalvavanPHSensorEvents_Event, IDisposable
+    internal sealed partial class _IJalvavanPHSensorEvents_EventProvider : _IJalvavanPHSensorEvents_Event, IDisposable
     {
         /// <summary>
         /// The cast throws InvalidCastException if the source is not a connection-point container,

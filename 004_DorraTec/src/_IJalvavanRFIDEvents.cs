@@ -47,6 +47,9 @@ namespace DorraTec
     [ComVisible(false)]
     public delegate void _IJalvavanRFIDEvents_OnDetachEventHandler();
 
+    [ComVisible(false)]
+    public delegate void _IJalvavanRFIDEvents_OnErrorEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Description, [In, ComAliasName("DorraTec.JalvavanCOM_Error")] JalvavanCOM_Error SCODE);
+
     /// <summary>
     /// Handler shapes mirror the interface methods parameter for parameter so sink wrappers can
     /// forward calls unchanged.
@@ -59,4 +62,10 @@ namespace DorraTec
 
     [ComVisible(false)]
     public delegate void _IJalvavanRFIDEvents_OnServerDisconnectEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IJalvavanRFIDEvents_OnTagEventHandler([In, MarshalAs(UnmanagedType.BStr)] string TagNumber);
+
+    [ComVisible(false)]
+    public delegate void _IJalvavanRFIDEvents_OnTagLostEventHandler([In, MarshalAs(UnmanagedType.BStr)] string TagNumber);
 }

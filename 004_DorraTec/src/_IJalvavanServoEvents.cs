@@ -41,6 +41,9 @@ namespace DorraTec
     [ComVisible(false)]
     public delegate void _IJalvavanServoEvents_OnDetachEventHandler();
 
+    [ComVisible(false)]
+    public delegate void _IJalvavanServoEvents_OnErrorEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Description, [In, ComAliasName("DorraTec.JalvavanCOM_Error")] JalvavanCOM_Error SCODE);
+
     /// <summary>
     /// Same parameters as the position handler so one method can serve both events.
     /// </summary>

@@ -38,6 +38,9 @@ namespace DorraTec
     public delegate void _IJalvavanSpatialEvents_OnDetachEventHandler();
 
     [ComVisible(false)]
+    public delegate void _IJalvavanSpatialEvents_OnErrorEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Description, [In, ComAliasName("DorraTec.JalvavanCOM_Error")] JalvavanCOM_Error SCODE);
+
+    [ComVisible(false)]
     public delegate void _IJalvavanSpatialEvents_OnServerConnectEventHandler();
 
     [ComVisible(false)]

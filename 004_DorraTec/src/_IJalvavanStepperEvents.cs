@@ -56,6 +56,9 @@ namespace DorraTec
     public delegate void _IJalvavanStepperEvents_OnDetachEventHandler();
 
     [ComVisible(false)]
+    public delegate void _IJalvavanStepperEvents_OnErrorEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Description, [In, ComAliasName("DorraTec.JalvavanCOM_Error")] JalvavanCOM_Error SCODE);
+
+    [ComVisible(false)]
     public delegate void _IJalvavanStepperEvents_OnInputChangeEventHandler([In] int Index, [In] bool NewState);
 
     [ComVisible(false)]

@@ -36,6 +36,9 @@ namespace DorraTec
     public delegate void _IJalvavanTemperatureSensorEvents_OnDetachEventHandler();
 
     [ComVisible(false)]
+    public delegate void _IJalvavanTemperatureSensorEvents_OnErrorEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Description, [In, ComAliasName("DorraTec.JalvavanCOM_Error")] JalvavanCOM_Error SCODE);
+
+    [ComVisible(false)]
     public delegate void _IJalvavanTemperatureSensorEvents_OnServerConnectEventHandler();
 
     [ComVisible(false)]

@@ -37,6 +37,9 @@ namespace DorraTec
     public delegate void _IJalvavanTextLCDEvents_OnDetachEventHandler();
 
     [ComVisible(false)]
+    public delegate void _IJalvavanTextLCDEvents_OnErrorEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Description, [In, ComAliasName("DorraTec.JalvavanCOM_Error")] JalvavanCOM_Error SCODE);
+
+    [ComVisible(false)]
     public delegate void _IJalvavanTextLCDEvents_OnServerConnectEventHandler();
 
     [ComVisible(false)]

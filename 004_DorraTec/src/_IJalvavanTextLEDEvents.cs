@@ -37,6 +37,9 @@ namespace DorraTec
     public delegate void _IJalvavanTextLEDEvents_OnDetachEventHandler();
 
     [ComVisible(false)]
+    public delegate void _IJalvavanTextLEDEvents_OnErrorEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Description, [In, ComAliasName("DorraTec.JalvavanCOM_Error")] JalvavanCOM_Error SCODE);
+
+    [ComVisible(false)]
     public delegate void _IJalvavanTextLEDEvents_OnServerConnectEventHandler();
 
     [ComVisible(false)]

@@ -35,6 +35,9 @@ namespace DorraTec
     public delegate void _IJalvavanWeightSensorEvents_OnDetachEventHandler();
 
     [ComVisible(false)]
+    public delegate void _IJalvavanWeightSensorEvents_OnErrorEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Description, [In, ComAliasName("DorraTec.JalvavanCOM_Error")] JalvavanCOM_Error SCODE);
+
+    [ComVisible(false)]
     public delegate void _IJalvavanWeightSensorEvents_OnServerConnectEventHandler();
 
     [ComVisible(false)]

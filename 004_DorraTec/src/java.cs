@@ -166,5 +166,14 @@ namespace DorraTec
         extern void IJalvavan.WaitForAttachment([In] int milliseconds);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IJalvavan.EnableVerboseErrors([In] bool state);
+        public virtual extern event _IJalvavanStepperEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanStepperEvents_OnDetachEventHandler OnDetach;
+        public virtual extern event _IJalvavanStepperEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanStepperEvents_OnServerConnectEventHandler OnServerConnect;
+        public virtual extern event _IJalvavanStepperEvents_OnServerDisconnectEventHandler OnServerDisconnect;
+        public virtual extern event _IJalvavanStepperEvents_OnInputChangeEventHandler OnInputChange;
+        public virtual extern event _IJalvavanStepperEvents_OnPositionChangeEventHandler OnPositionChange;
+        public virtual extern event _IJalvavanStepperEvents_OnCurrentChangeEventHandler OnCurrentChange;
+        public virtual extern event _IJalvavanStepperEvents_OnVelocityChangeEventHandler OnVelocityChange;
     }
 }
