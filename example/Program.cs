@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Threading;
+using DorraTec;
 using EndPointWCFLibraries;
+using Stubs;
 
 namespace Example
 {
@@ -29,6 +31,12 @@ namespace Example
 
             Console.WriteLine(File.ReadAllText(xmlPath));
             Console.WriteLine(File.ReadAllText(responsePath));
+
+            // An interface kit, played by the stand-in in stubs/: its driver reports a sensor change.
+            var kit = new DeviceStandIn();
+            var kitEvents = ComEventRuntime.GetEventInterface<_IJalvavanInterfaceKitEvents_Event>(kit);
+            kitEvents.OnSensorChange += (index, value) => Console.WriteLine("Sensor " + index + " changed to " + value);
+            kit.Raise(typeof(_IJalvavanInterfaceKitEvents), "OnSensorChange", 2, 512);
         }
     }
 }
