@@ -32,6 +32,7 @@ namespace Tests
             var firstSink = new Dictionary<string, object>();
             foreach (EventInfo e in all)
             {
+                e.RemoveEventHandler(events, log.Handler(e.EventHandlerType, "never added"));
                 IReadOnlyList<object> before = device.AdvisedSinks(source);
                 first[e.Name] = log.Handler(e.EventHandlerType, e.Name);
                 e.AddEventHandler(events, first[e.Name]);
@@ -52,6 +53,8 @@ namespace Tests
             var second = new Dictionary<string, Delegate>();
             foreach (EventInfo e in all.Reverse())
             {
+                e.RemoveEventHandler(events, log.Handler(e.EventHandlerType, "never added"));
+                Assert.Equal(all.Length, device.AdvisedSinks(source).Count);
                 second[e.Name] = log.Handler(e.EventHandlerType, e.Name + " second");
                 e.AddEventHandler(events, second[e.Name]);
                 e.RemoveEventHandler(events, first[e.Name]);
