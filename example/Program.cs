@@ -15,7 +15,7 @@ namespace Example
             string responsePath = Path.Combine(Path.GetTempPath(), "example-response.txt");
             XmlDB.createXmlDB(xmlPath);
             Response.createResponseFile(responsePath);
-            File.Delete(responsePath);
+            Response.removeResponseFile();
 
             var consumer = new Thread(() =>
             {

@@ -1,5 +1,6 @@
 using System.Collections.Specialized;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization;
 using Xunit;
 
@@ -27,8 +28,7 @@ namespace Tests
 
             Assert.Equal(7, copy.taskID);
             Assert.Equal("sensor-3", copy.source);
-            Assert.Equal(new[] { "alpha", "beta" }, new[] { copy.parameters[0], copy.parameters[1] });
-            Assert.Equal(2, copy.parameters.Count);
+            Assert.Equal(new[] { "alpha", "beta" }, copy.parameters.Cast<string>());
             Assert.Equal(12, copy.ItersForJob);
             Assert.True(copy.recovery);
         }
