@@ -78,11 +78,8 @@ namespace Tests
             Assert.Empty(device.AdvisedSinks(source));
         }
 
-        public static IEnumerable<object[]> DisposingEventInterfaces() =>
-            EventInterfaces().Where(name => (string)name[0] != nameof(_IJalvavanAdvancedServoEvents_Event));
-
         [Theory]
-        [MemberData(nameof(DisposingEventInterfaces))]
+        [MemberData(nameof(EventInterfaces))]
         public void DisposeUnadvisesEverySink(string eventInterfaceName)
         {
             var device = new DeviceStandIn();

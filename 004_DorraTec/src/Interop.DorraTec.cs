@@ -64,13 +64,14 @@ namespace DorraTec {
         /// </summary>
         public void remove_OnAttach(_IJalvavanAdvancedServoEvents_OnAttachEventHandler
         eventSink) {
-            // The list is null before the first add and after the last removal, so there is
-            // nothing to remove.
-            if (m_aEventSinkHelpers == null) {
-                return;
-            }
             Monitor.Enter(this);
             try {
+                // The list is null before the first add and after the last removal, so there is
+                // nothing to remove. It is read under the lock, as another remove or Dispose may
+                // clear it.
+                if (m_aEventSinkHelpers == null) {
+                    return;
+                }
                 // The count is taken before RemoveAt. The loop leaves right after a removal, so
                 // the shifted indexes are never read. A count of 1 means the helper being removed
                 // was the last one.
@@ -134,11 +135,11 @@ namespace DorraTec {
         /// </summary>
         public void remove_OnDetach(_IJalvavanAdvancedServoEvents_OnDetachEventHandler
         eventSink) {
-            if (m_aEventSinkHelpers == null) {
-                return;
-            }
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) {
+                    return;
+                }
                 int numEventSinkHelpers = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < numEventSinkHelpers; i++) {
                     _IJalvavanAdvancedServoEvents_SinkHelper eventSinkHelper =
@@ -187,11 +188,11 @@ namespace DorraTec {
         /// Same rules as remove_OnAttach, matched on the error delegate.
         /// </summary>
         public void remove_OnError(_IJalvavanAdvancedServoEvents_OnErrorEventHandler eventSink) {
-            if (m_aEventSinkHelpers == null) {
-                return;
-            }
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) {
+                    return;
+                }
                 int numEventSinkHelpers = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < numEventSinkHelpers; i++) {
                     _IJalvavanAdvancedServoEvents_SinkHelper eventSinkHelper =
@@ -242,11 +243,11 @@ namespace DorraTec {
         /// </summary>
         public void remove_OnServerConnect(_IJalvavanAdvancedServoEvents_OnServerConnectEventHandler
         eventSink) {
-            if (m_aEventSinkHelpers == null) {
-                return;
-            }
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) {
+                    return;
+                }
                 int numEventSinkHelpers = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < numEventSinkHelpers; i++) {
                     _IJalvavanAdvancedServoEvents_SinkHelper eventSinkHelper =
@@ -297,11 +298,11 @@ namespace DorraTec {
         /// </summary>
         public void remove_OnServerDisconnect(_IJalvavanAdvancedServoEvents_OnServerDisconnectEventHandler
         eventSink) {
-            if (m_aEventSinkHelpers == null) {
-                return;
-            }
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) {
+                    return;
+                }
                 int numEventSinkHelpers = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < numEventSinkHelpers; i++) {
                     _IJalvavanAdvancedServoEvents_SinkHelper eventSinkHelper =
@@ -352,11 +353,11 @@ namespace DorraTec {
         /// </summary>
         public void remove_OnPositionChange(_IJalvavanAdvancedServoEvents_OnPositionChangeEventHandler
         eventSink) {
-            if (m_aEventSinkHelpers == null) {
-                return;
-            }
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) {
+                    return;
+                }
                 int numEventSinkHelpers = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < numEventSinkHelpers; i++) {
                     _IJalvavanAdvancedServoEvents_SinkHelper eventSinkHelper =
@@ -407,11 +408,11 @@ namespace DorraTec {
         /// </summary>
         public void remove_OnCurrentChange(_IJalvavanAdvancedServoEvents_OnCurrentChangeEventHandler
         eventSink) {
-            if (m_aEventSinkHelpers == null) {
-                return;
-            }
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) {
+                    return;
+                }
                 int numEventSinkHelpers = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < numEventSinkHelpers; i++) {
                     _IJalvavanAdvancedServoEvents_SinkHelper eventSinkHelper =
@@ -462,11 +463,11 @@ namespace DorraTec {
         /// </summary>
         public void remove_OnVelocityChange(_IJalvavanAdvancedServoEvents_OnVelocityChangeEventHandler
         eventSink) {
-            if (m_aEventSinkHelpers == null) {
-                return;
-            }
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) {
+                    return;
+                }
                 int numEventSinkHelpers = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < numEventSinkHelpers; i++) {
                     _IJalvavanAdvancedServoEvents_SinkHelper eventSinkHelper =
@@ -499,10 +500,12 @@ namespace DorraTec {
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
         /// <summary>
-        /// Only finalization is suppressed here. Subscriptions are ended one at a time through the
-        /// remove methods.
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does, then suppresses finalization.
         /// </summary>
         public void Dispose() {
+            EventProviderCleanup.Release(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers,
+            sinkHelper => ((_IJalvavanAdvancedServoEvents_SinkHelper)sinkHelper).m_dwCookie);
             System.GC.SuppressFinalize(this);
         }
     }
