@@ -29,39 +29,4 @@ namespace DorraTec
         /// </summary>
         JALVAVANCOM_SERVO_USER_DEFINED = 18
     }
-    public enum __MIDL___MIDL_itf_DorraTec_0128_0001
-    {
-        JALVAVANCOM_IR_ENCODING_UNKNOWN = 1,
-        JALVAVANCOM_IR_ENCODING_SPACE = 2,
-        JALVAVANCOM_IR_ENCODING_PULSE = 3,
-        JALVAVANCOM_IR_ENCODING_BIPHASE = 4,
-        JALVAVANCOM_IR_ENCODING_RC5 = 5,
-        JALVAVANCOM_IR_ENCODING_RC6 = 6
-    }
-    public enum __MIDL___MIDL_itf_DorraTec_0128_0002
-    {
-        JALVAVANCOM_IR_LENGTH_UNKNOWN = 1,
-        JALVAVANCOM_IR_LENGTH_CONSTANT = 2,
-        JALVAVANCOM_IR_LENGTH_VARIABLE = 3
-    }
-    public enum __MIDL___MIDL_itf_DorraTec_0132_0001
-    {
-        /// <summary>
-        /// Each voltage member is an ordinal code, not the voltage itself: 3_9V is 3, not 3.9.
-        /// </summary>
-        JALVAVANCOM_LED_VOLTAGE_1_7V = 1,
-        JALVAVANCOM_LED_VOLTAGE_2_75V = 2,
-        JALVAVANCOM_LED_VOLTAGE_3_9V = 3,
-        JALVAVANCOM_LED_VOLTAGE_5_0V = 4
-    }
-    public enum __MIDL___MIDL_itf_DorraTec_0132_0002
-    {
-        /// <summary>
-        /// Codes step by one while the limit steps by 20 mA, so 60mA is code 3.
-        /// </summary>
-        JALVAVANCOM_LED_CURRENT_LIMIT_20mA = 1,
-        JALVAVANCOM_LED_CURRENT_LIMIT_40mA = 2,
-        JALVAVANCOM_LED_CURRENT_LIMIT_60mA = 3,
-        JALVAVANCOM_LED_CURRENT_LIMIT_80mA = 4
-    }
 }

@@ -1,0 +1,12 @@
+namespace DorraTec
+{
+    public enum __MIDL___MIDL_itf_DorraTec_0128_0001
+    {
+        JALVAVANCOM_IR_ENCODING_UNKNOWN = 1,
+        JALVAVANCOM_IR_ENCODING_SPACE = 2,
+        JALVAVANCOM_IR_ENCODING_PULSE = 3,
+        JALVAVANCOM_IR_ENCODING_BIPHASE = 4,
+        JALVAVANCOM_IR_ENCODING_RC5 = 5,
+        JALVAVANCOM_IR_ENCODING_RC6 = 6
+    }
+}
