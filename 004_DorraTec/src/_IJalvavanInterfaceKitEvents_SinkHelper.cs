@@ -292,16 +292,16 @@ namespace DorraTec
                         var count = m_aEventSinkHelpers.Count;
                         for (int i = 0; i < count; i++)
                         {
-                            _IJalvavanInterfaceKitEvents_SinkHelper obj = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            _IJalvavanInterfaceKitEvents_SinkHelper sinkHelper = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
                             // Only helpers holding this event's delegate can match, since each
                             // helper carries a single delegate. Equals compares by target and
                             // method, so a new delegate built from the same method also matches.
-                            if (obj.m_OnAttachDelegate != null && obj.m_OnAttachDelegate.Equals(value))
+                            if (sinkHelper.m_OnAttachDelegate != null && sinkHelper.m_OnAttachDelegate.Equals(value))
                             {
                                 // The helper comes out of the list before Unadvise. If Unadvise
                                 // throws, the list no longer refers to the helper either way.
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(obj.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                                 // A count of 1 or less here means this was the only helper in the
                                 // list. With it gone, the connection point is released and both
@@ -362,11 +362,11 @@ namespace DorraTec
                         var count = m_aEventSinkHelpers.Count;
                         for (int i = 0; i < count; i++)
                         {
-                            _IJalvavanInterfaceKitEvents_SinkHelper obj = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (obj.m_OnDetachDelegate != null && obj.m_OnDetachDelegate.Equals(value))
+                            _IJalvavanInterfaceKitEvents_SinkHelper sinkHelper = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (sinkHelper.m_OnDetachDelegate != null && sinkHelper.m_OnDetachDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(obj.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                                 // The count was taken before removal, so a value of 1 means the
                                 // list is now empty.
@@ -424,11 +424,11 @@ namespace DorraTec
                         var count = m_aEventSinkHelpers.Count;
                         for (int i = 0; i < count; i++)
                         {
-                            _IJalvavanInterfaceKitEvents_SinkHelper obj = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (obj.m_OnErrorDelegate != null && obj.m_OnErrorDelegate.Equals(value))
+                            _IJalvavanInterfaceKitEvents_SinkHelper sinkHelper = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (sinkHelper.m_OnErrorDelegate != null && sinkHelper.m_OnErrorDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(obj.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                                 if (count <= 1)
                                 {
@@ -483,11 +483,11 @@ namespace DorraTec
                         var count = m_aEventSinkHelpers.Count;
                         for (int i = 0; i < count; i++)
                         {
-                            _IJalvavanInterfaceKitEvents_SinkHelper obj = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (obj.m_OnServerConnectDelegate != null && obj.m_OnServerConnectDelegate.Equals(value))
+                            _IJalvavanInterfaceKitEvents_SinkHelper sinkHelper = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (sinkHelper.m_OnServerConnectDelegate != null && sinkHelper.m_OnServerConnectDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(obj.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                                 if (count <= 1)
                                 {
@@ -542,11 +542,11 @@ namespace DorraTec
                         var count = m_aEventSinkHelpers.Count;
                         for (int i = 0; i < count; i++)
                         {
-                            _IJalvavanInterfaceKitEvents_SinkHelper obj = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (obj.m_OnServerDisconnectDelegate != null && obj.m_OnServerDisconnectDelegate.Equals(value))
+                            _IJalvavanInterfaceKitEvents_SinkHelper sinkHelper = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (sinkHelper.m_OnServerDisconnectDelegate != null && sinkHelper.m_OnServerDisconnectDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(obj.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                                 if (count <= 1)
                                 {
@@ -601,11 +601,11 @@ namespace DorraTec
                         var count = m_aEventSinkHelpers.Count;
                         for (int i = 0; i < count; i++)
                         {
-                            _IJalvavanInterfaceKitEvents_SinkHelper obj = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (obj.m_OnInputChangeDelegate != null && obj.m_OnInputChangeDelegate.Equals(value))
+                            _IJalvavanInterfaceKitEvents_SinkHelper sinkHelper = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (sinkHelper.m_OnInputChangeDelegate != null && sinkHelper.m_OnInputChangeDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(obj.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                                 if (count <= 1)
                                 {
@@ -660,11 +660,11 @@ namespace DorraTec
                         var count = m_aEventSinkHelpers.Count;
                         for (int i = 0; i < count; i++)
                         {
-                            _IJalvavanInterfaceKitEvents_SinkHelper obj = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (obj.m_OnSensorChangeDelegate != null && obj.m_OnSensorChangeDelegate.Equals(value))
+                            _IJalvavanInterfaceKitEvents_SinkHelper sinkHelper = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (sinkHelper.m_OnSensorChangeDelegate != null && sinkHelper.m_OnSensorChangeDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(obj.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                                 if (count <= 1)
                                 {
@@ -719,11 +719,11 @@ namespace DorraTec
                         var count = m_aEventSinkHelpers.Count;
                         for (int i = 0; i < count; i++)
                         {
-                            _IJalvavanInterfaceKitEvents_SinkHelper obj = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (obj.m_OnOutputChangeDelegate != null && obj.m_OnOutputChangeDelegate.Equals(value))
+                            _IJalvavanInterfaceKitEvents_SinkHelper sinkHelper = (_IJalvavanInterfaceKitEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (sinkHelper.m_OnOutputChangeDelegate != null && sinkHelper.m_OnOutputChangeDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(obj.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                                 if (count <= 1)
                                 {

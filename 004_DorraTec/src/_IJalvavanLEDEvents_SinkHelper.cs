@@ -110,11 +110,11 @@ namespace DorraTec
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             // The Guid(byte[]) constructor requires exactly 16 bytes.
             Guid tmpGuid = new Guid(new byte[] { (byte)'E', (byte)'I', (byte)'H', (byte)'P', (byte)'E', (byte)'G', (byte)'S', (byte)'T', (byte)' ', (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)13 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out connectionPoint);
+            this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -129,13 +129,13 @@ namespace DorraTec
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                _IJalvavanLEDEvents_SinkHelper tmp = new _IJalvavanLEDEvents_SinkHelper();
+                _IJalvavanLEDEvents_SinkHelper sinkHelper = new _IJalvavanLEDEvents_SinkHelper();
                 int cookie = 0;
                 // If Advise throws, the sink is never added to the list.
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnAttachDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnAttachDelegate = value;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -152,14 +152,14 @@ namespace DorraTec
                 int cnt = this.m_aEventSinkHelpers.Count, index = 0;
                 for (index = 0; index < cnt; ++index)
                 {
-                    _IJalvavanLEDEvents_SinkHelper tmp = (_IJalvavanLEDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                    _IJalvavanLEDEvents_SinkHelper sinkHelper = (_IJalvavanLEDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     // Sinks created for other events have a null attach delegate and are skipped.
-                    if (tmp.m_OnAttachDelegate != null && tmp.m_OnAttachDelegate.Equals(value))
+                    if (sinkHelper.m_OnAttachDelegate != null && sinkHelper.m_OnAttachDelegate.Equals(value))
                     {
                         // The entry is removed before Unadvise. If Unadvise throws, the sink is
                         // already untracked.
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         // cnt was read before RemoveAt, so 1 means the list just became empty. The
                         // connection point is then released and both fields are reset, and the
                         // next add will run Init.
@@ -184,12 +184,12 @@ namespace DorraTec
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                _IJalvavanLEDEvents_SinkHelper tmp = new _IJalvavanLEDEvents_SinkHelper();
+                _IJalvavanLEDEvents_SinkHelper sinkHelper = new _IJalvavanLEDEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnDetachDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnDetachDelegate = value;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -205,11 +205,11 @@ namespace DorraTec
                 int cnt = this.m_aEventSinkHelpers.Count, index = 0;
                 for (index = 0; index < cnt; ++index)
                 {
-                    _IJalvavanLEDEvents_SinkHelper tmp = (_IJalvavanLEDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (tmp.m_OnDetachDelegate != null && tmp.m_OnDetachDelegate.Equals(value))
+                    _IJalvavanLEDEvents_SinkHelper sinkHelper = (_IJalvavanLEDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                    if (sinkHelper.m_OnDetachDelegate != null && sinkHelper.m_OnDetachDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (cnt == 1)
                         {
                             Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -231,12 +231,12 @@ namespace DorraTec
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                _IJalvavanLEDEvents_SinkHelper tmp = new _IJalvavanLEDEvents_SinkHelper();
+                _IJalvavanLEDEvents_SinkHelper sinkHelper = new _IJalvavanLEDEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnErrorDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnErrorDelegate = value;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -252,11 +252,11 @@ namespace DorraTec
                 int cnt = this.m_aEventSinkHelpers.Count, index = 0;
                 for (index = 0; index < cnt; ++index)
                 {
-                    _IJalvavanLEDEvents_SinkHelper tmp = (_IJalvavanLEDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (tmp.m_OnErrorDelegate != null && tmp.m_OnErrorDelegate.Equals(value))
+                    _IJalvavanLEDEvents_SinkHelper sinkHelper = (_IJalvavanLEDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                    if (sinkHelper.m_OnErrorDelegate != null && sinkHelper.m_OnErrorDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (cnt == 1)
                         {
                             Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -278,12 +278,12 @@ namespace DorraTec
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                _IJalvavanLEDEvents_SinkHelper tmp = new _IJalvavanLEDEvents_SinkHelper();
+                _IJalvavanLEDEvents_SinkHelper sinkHelper = new _IJalvavanLEDEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnServerConnectDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnServerConnectDelegate = value;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -299,11 +299,11 @@ namespace DorraTec
                 int cnt = this.m_aEventSinkHelpers.Count, index = 0;
                 for (index = 0; index < cnt; ++index)
                 {
-                    _IJalvavanLEDEvents_SinkHelper tmp = (_IJalvavanLEDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (tmp.m_OnServerConnectDelegate != null && tmp.m_OnServerConnectDelegate.Equals(value))
+                    _IJalvavanLEDEvents_SinkHelper sinkHelper = (_IJalvavanLEDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                    if (sinkHelper.m_OnServerConnectDelegate != null && sinkHelper.m_OnServerConnectDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (cnt == 1)
                         {
                             Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -325,12 +325,12 @@ namespace DorraTec
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                _IJalvavanLEDEvents_SinkHelper tmp = new _IJalvavanLEDEvents_SinkHelper();
+                _IJalvavanLEDEvents_SinkHelper sinkHelper = new _IJalvavanLEDEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnServerDisconnectDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnServerDisconnectDelegate = value;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -346,11 +346,11 @@ namespace DorraTec
                 int cnt = this.m_aEventSinkHelpers.Count, index = 0;
                 for (index = 0; index < cnt; ++index)
                 {
-                    _IJalvavanLEDEvents_SinkHelper tmp = (_IJalvavanLEDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (tmp.m_OnServerDisconnectDelegate != null && tmp.m_OnServerDisconnectDelegate.Equals(value))
+                    _IJalvavanLEDEvents_SinkHelper sinkHelper = (_IJalvavanLEDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                    if (sinkHelper.m_OnServerDisconnectDelegate != null && sinkHelper.m_OnServerDisconnectDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (cnt == 1)
                         {
                             Marshal.ReleaseComObject(this.m_ConnectionPoint);

@@ -39,14 +39,14 @@ namespace DorraTec
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             // The Guid(byte[]) constructor needs exactly 16 bytes; any other length throws
             // ArgumentException.
             Guid tmpGuid = new Guid(new byte[] { (byte)'E', (byte)'I', (byte)'H', (byte)'P', (byte)'E', (byte)'G', (byte)'S', (byte)'T', (byte)' ', (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)21 });
             // This is called directly rather than through a checked wrapper, so a container that
             // lacks this interface surfaces as whatever the interop layer maps the failure to.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out connectionPoint);
+            this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -62,16 +62,16 @@ namespace DorraTec
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                _IJalvavanPHSensorEvents_SinkHelper tmp = new _IJalvavanPHSensorEvents_SinkHelper();
+                _IJalvavanPHSensorEvents_SinkHelper sinkHelper = new _IJalvavanPHSensorEvents_SinkHelper();
                 int cookie = 0;
                 // Advise runs before the sink is stored. If it throws, nothing is added to the
                 // list and the delegate is not kept.
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie is the only handle Unadvise accepts, so it has to be kept on the
                 // sink.
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnAttachDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnAttachDelegate = value;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -90,15 +90,15 @@ namespace DorraTec
                 int cnt = this.m_aEventSinkHelpers.Count, index = 0;
                 for (index = 0; index < cnt; ++index)
                 {
-                    _IJalvavanPHSensorEvents_SinkHelper tmp = (_IJalvavanPHSensorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                    _IJalvavanPHSensorEvents_SinkHelper sinkHelper = (_IJalvavanPHSensorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     // Delegate Equals compares target and method, so a new delegate for the same
                     // method on the same object still matches.
-                    if (tmp.m_OnAttachDelegate != null && tmp.m_OnAttachDelegate.Equals(value))
+                    if (sinkHelper.m_OnAttachDelegate != null && sinkHelper.m_OnAttachDelegate.Equals(value))
                     {
                         // The entry leaves the list before Unadvise. If Unadvise throws, the sink
                         // is no longer tracked.
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         // cnt is the count taken before the removal. A value of 1 means the list
                         // is now empty, so the connection point is released, and the next add will
                         // call Init again.
@@ -124,12 +124,12 @@ namespace DorraTec
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                _IJalvavanPHSensorEvents_SinkHelper tmp = new _IJalvavanPHSensorEvents_SinkHelper();
+                _IJalvavanPHSensorEvents_SinkHelper sinkHelper = new _IJalvavanPHSensorEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnDetachDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnDetachDelegate = value;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -145,11 +145,11 @@ namespace DorraTec
                 int cnt = this.m_aEventSinkHelpers.Count, index = 0;
                 for (index = 0; index < cnt; ++index)
                 {
-                    _IJalvavanPHSensorEvents_SinkHelper tmp = (_IJalvavanPHSensorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (tmp.m_OnDetachDelegate != null && tmp.m_OnDetachDelegate.Equals(value))
+                    _IJalvavanPHSensorEvents_SinkHelper sinkHelper = (_IJalvavanPHSensorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                    if (sinkHelper.m_OnDetachDelegate != null && sinkHelper.m_OnDetachDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (cnt == 1)
                         {
                             Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -171,12 +171,12 @@ namespace DorraTec
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                _IJalvavanPHSensorEvents_SinkHelper tmp = new _IJalvavanPHSensorEvents_SinkHelper();
+                _IJalvavanPHSensorEvents_SinkHelper sinkHelper = new _IJalvavanPHSensorEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnErrorDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnErrorDelegate = value;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -192,11 +192,11 @@ namespace DorraTec
                 int cnt = this.m_aEventSinkHelpers.Count, index = 0;
                 for (index = 0; index < cnt; ++index)
                 {
-                    _IJalvavanPHSensorEvents_SinkHelper tmp = (_IJalvavanPHSensorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (tmp.m_OnErrorDelegate != null && tmp.m_OnErrorDelegate.Equals(value))
+                    _IJalvavanPHSensorEvents_SinkHelper sinkHelper = (_IJalvavanPHSensorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                    if (sinkHelper.m_OnErrorDelegate != null && sinkHelper.m_OnErrorDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (cnt == 1)
                         {
                             Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -218,12 +218,12 @@ namespace DorraTec
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                _IJalvavanPHSensorEvents_SinkHelper tmp = new _IJalvavanPHSensorEvents_SinkHelper();
+                _IJalvavanPHSensorEvents_SinkHelper sinkHelper = new _IJalvavanPHSensorEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnServerConnectDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnServerConnectDelegate = value;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -239,11 +239,11 @@ namespace DorraTec
                 int cnt = this.m_aEventSinkHelpers.Count, index = 0;
                 for (index = 0; index < cnt; ++index)
                 {
-                    _IJalvavanPHSensorEvents_SinkHelper tmp = (_IJalvavanPHSensorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (tmp.m_OnServerConnectDelegate != null && tmp.m_OnServerConnectDelegate.Equals(value))
+                    _IJalvavanPHSensorEvents_SinkHelper sinkHelper = (_IJalvavanPHSensorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                    if (sinkHelper.m_OnServerConnectDelegate != null && sinkHelper.m_OnServerConnectDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (cnt == 1)
                         {
                             Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -265,12 +265,12 @@ namespace DorraTec
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                _IJalvavanPHSensorEvents_SinkHelper tmp = new _IJalvavanPHSensorEvents_SinkHelper();
+                _IJalvavanPHSensorEvents_SinkHelper sinkHelper = new _IJalvavanPHSensorEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnServerDisconnectDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnServerDisconnectDelegate = value;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -286,11 +286,11 @@ namespace DorraTec
                 int cnt = this.m_aEventSinkHelpers.Count, index = 0;
                 for (index = 0; index < cnt; ++index)
                 {
-                    _IJalvavanPHSensorEvents_SinkHelper tmp = (_IJalvavanPHSensorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (tmp.m_OnServerDisconnectDelegate != null && tmp.m_OnServerDisconnectDelegate.Equals(value))
+                    _IJalvavanPHSensorEvents_SinkHelper sinkHelper = (_IJalvavanPHSensorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                    if (sinkHelper.m_OnServerDisconnectDelegate != null && sinkHelper.m_OnServerDisconnectDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (cnt == 1)
                         {
                             Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -312,12 +312,12 @@ namespace DorraTec
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                _IJalvavanPHSensorEvents_SinkHelper tmp = new _IJalvavanPHSensorEvents_SinkHelper();
+                _IJalvavanPHSensorEvents_SinkHelper sinkHelper = new _IJalvavanPHSensorEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnPHChangeDelegate = value;
-                this.m_aEventSinkHelpers.Add(tmp);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnPHChangeDelegate = value;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -333,11 +333,11 @@ namespace DorraTec
                 int cnt = this.m_aEventSinkHelpers.Count, index = 0;
                 for (index = 0; index < cnt; ++index)
                 {
-                    _IJalvavanPHSensorEvents_SinkHelper tmp = (_IJalvavanPHSensorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (tmp.m_OnPHChangeDelegate != null && tmp.m_OnPHChangeDelegate.Equals(value))
+                    _IJalvavanPHSensorEvents_SinkHelper sinkHelper = (_IJalvavanPHSensorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                    if (sinkHelper.m_OnPHChangeDelegate != null && sinkHelper.m_OnPHChangeDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (cnt == 1)
                         {
                             Marshal.ReleaseComObject(this.m_ConnectionPoint);

@@ -88,10 +88,10 @@ namespace DorraTec
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp=null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint=null;
 			System.Guid g=new System.Guid(new Byte[]{69,73,72,80,69,71,83,84,32,0,0,0,0,0,0,23});
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint=tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out connectionPoint);
+			m_ConnectionPoint=connectionPoint;
 			m_aEventSinkHelpers=new ArrayList();
 		}
 
@@ -102,7 +102,7 @@ namespace DorraTec
 		/// </summary>
 		public void add_OnAttach (_IJalvavanSpatialEvents_OnAttachEventHandler handler)
 		{
-            _IJalvavanSpatialEvents_SinkHelper tmp = null;
+            _IJalvavanSpatialEvents_SinkHelper sinkHelper = null;
             int cookie;
             // The lock keeps adds and removes on this provider from interleaving while the list
             // and connection point are being created or torn down.
@@ -114,13 +114,13 @@ namespace DorraTec
                 {
                     Init();
                 }
-                tmp = new _IJalvavanSpatialEvents_SinkHelper();
+                sinkHelper = new _IJalvavanSpatialEvents_SinkHelper();
                 // If Advise throws, the sink is never added to the list, so nothing is left to
                 // Unadvise later.
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnAttachDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnAttachDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
 		}
 
@@ -140,13 +140,13 @@ namespace DorraTec
 					int cnt=m_aEventSinkHelpers.Count;
 					for (int index=0;index<cnt;index++)
 					{
-						_IJalvavanSpatialEvents_SinkHelper tmp=(_IJalvavanSpatialEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-						if (tmp.m_OnAttachDelegate!=null && tmp.m_OnAttachDelegate.Equals(handler))
+						_IJalvavanSpatialEvents_SinkHelper sinkHelper=(_IJalvavanSpatialEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+						if (sinkHelper.m_OnAttachDelegate!=null && sinkHelper.m_OnAttachDelegate.Equals(handler))
 						{
 							// Nothing further is read from the list after removal, because the
 							// loop breaks right after, so the shifted indexes never matter.
 							m_aEventSinkHelpers.RemoveAt(index);	
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							// cnt is the count from before the removal, so cnt<=1 means this was
 							// the only sink. The connection point is then released and both fields
 							// are nulled, and the next add calls Init again.
@@ -168,7 +168,7 @@ namespace DorraTec
 		/// </summary>
 		public void add_OnDetach (_IJalvavanSpatialEvents_OnDetachEventHandler handler)
 		{
-            _IJalvavanSpatialEvents_SinkHelper tmp = null;
+            _IJalvavanSpatialEvents_SinkHelper sinkHelper = null;
             int cookie;
             lock (this)
             {
@@ -176,11 +176,11 @@ namespace DorraTec
                 {
                     Init();
                 }
-                tmp = new _IJalvavanSpatialEvents_SinkHelper();
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnDetachDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                sinkHelper = new _IJalvavanSpatialEvents_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnDetachDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
 		}
 
@@ -196,11 +196,11 @@ namespace DorraTec
 					int cnt=m_aEventSinkHelpers.Count;
 					for (int index=0;index<cnt;index++)
 					{
-						_IJalvavanSpatialEvents_SinkHelper tmp=(_IJalvavanSpatialEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-						if (tmp.m_OnDetachDelegate!=null && tmp.m_OnDetachDelegate.Equals(handler))
+						_IJalvavanSpatialEvents_SinkHelper sinkHelper=(_IJalvavanSpatialEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+						if (sinkHelper.m_OnDetachDelegate!=null && sinkHelper.m_OnDetachDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);	
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt<=1)
 							{
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -219,7 +219,7 @@ namespace DorraTec
 		/// </summary>
 		public void add_OnError (_IJalvavanSpatialEvents_OnErrorEventHandler handler)
 		{
-            _IJalvavanSpatialEvents_SinkHelper tmp = null;
+            _IJalvavanSpatialEvents_SinkHelper sinkHelper = null;
             int cookie;
             lock (this)
             {
@@ -227,11 +227,11 @@ namespace DorraTec
                 {
                     Init();
                 }
-                tmp = new _IJalvavanSpatialEvents_SinkHelper();
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnErrorDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                sinkHelper = new _IJalvavanSpatialEvents_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnErrorDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
 		}
 
@@ -247,11 +247,11 @@ namespace DorraTec
 					int cnt=m_aEventSinkHelpers.Count;
 					for (int index=0;index<cnt;index++)
 					{
-						_IJalvavanSpatialEvents_SinkHelper tmp=(_IJalvavanSpatialEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-						if (tmp.m_OnErrorDelegate!=null && tmp.m_OnErrorDelegate.Equals(handler))
+						_IJalvavanSpatialEvents_SinkHelper sinkHelper=(_IJalvavanSpatialEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+						if (sinkHelper.m_OnErrorDelegate!=null && sinkHelper.m_OnErrorDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);	
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt<=1)
 							{
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -267,7 +267,7 @@ namespace DorraTec
 
 		public void add_OnServerConnect (_IJalvavanSpatialEvents_OnServerConnectEventHandler handler)
 		{
-            _IJalvavanSpatialEvents_SinkHelper tmp = null;
+            _IJalvavanSpatialEvents_SinkHelper sinkHelper = null;
             int cookie;
             lock (this)
             {
@@ -275,11 +275,11 @@ namespace DorraTec
                 {
                     Init();
                 }
-                tmp = new _IJalvavanSpatialEvents_SinkHelper();
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnServerConnectDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                sinkHelper = new _IJalvavanSpatialEvents_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnServerConnectDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
 		}
 
@@ -292,11 +292,11 @@ namespace DorraTec
 					int cnt=m_aEventSinkHelpers.Count;
 					for (int index=0;index<cnt;index++)
 					{
-						_IJalvavanSpatialEvents_SinkHelper tmp=(_IJalvavanSpatialEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-						if (tmp.m_OnServerConnectDelegate!=null && tmp.m_OnServerConnectDelegate.Equals(handler))
+						_IJalvavanSpatialEvents_SinkHelper sinkHelper=(_IJalvavanSpatialEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+						if (sinkHelper.m_OnServerConnectDelegate!=null && sinkHelper.m_OnServerConnectDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);	
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt<=1)
 							{
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -312,7 +312,7 @@ namespace DorraTec
 
 		public void add_OnServerDisconnect (_IJalvavanSpatialEvents_OnServerDisconnectEventHandler handler)
 		{
-            _IJalvavanSpatialEvents_SinkHelper tmp = null;
+            _IJalvavanSpatialEvents_SinkHelper sinkHelper = null;
             int cookie;
             lock (this)
             {
@@ -320,11 +320,11 @@ namespace DorraTec
                 {
                     Init();
                 }
-                tmp = new _IJalvavanSpatialEvents_SinkHelper();
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnServerDisconnectDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                sinkHelper = new _IJalvavanSpatialEvents_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnServerDisconnectDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
 		}
 
@@ -337,11 +337,11 @@ namespace DorraTec
 					int cnt=m_aEventSinkHelpers.Count;
 					for (int index=0;index<cnt;index++)
 					{
-						_IJalvavanSpatialEvents_SinkHelper tmp=(_IJalvavanSpatialEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-						if (tmp.m_OnServerDisconnectDelegate!=null && tmp.m_OnServerDisconnectDelegate.Equals(handler))
+						_IJalvavanSpatialEvents_SinkHelper sinkHelper=(_IJalvavanSpatialEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+						if (sinkHelper.m_OnServerDisconnectDelegate!=null && sinkHelper.m_OnServerDisconnectDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);	
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt<=1)
 							{
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -360,7 +360,7 @@ namespace DorraTec
 		/// </summary>
 		public void add_OnSpatialData (_IJalvavanSpatialEvents_OnSpatialDataEventHandler handler)
 		{
-            _IJalvavanSpatialEvents_SinkHelper tmp = null;
+            _IJalvavanSpatialEvents_SinkHelper sinkHelper = null;
             int cookie;
             lock (this)
             {
@@ -368,11 +368,11 @@ namespace DorraTec
                 {
                     Init();
                 }
-                tmp = new _IJalvavanSpatialEvents_SinkHelper();
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnSpatialDataDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                sinkHelper = new _IJalvavanSpatialEvents_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnSpatialDataDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
 		}
 
@@ -388,11 +388,11 @@ namespace DorraTec
 					int cnt=m_aEventSinkHelpers.Count;
 					for (int index=0;index<cnt;index++)
 					{
-						_IJalvavanSpatialEvents_SinkHelper tmp=(_IJalvavanSpatialEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-						if (tmp.m_OnSpatialDataDelegate!=null && tmp.m_OnSpatialDataDelegate.Equals(handler))
+						_IJalvavanSpatialEvents_SinkHelper sinkHelper=(_IJalvavanSpatialEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+						if (sinkHelper.m_OnSpatialDataDelegate!=null && sinkHelper.m_OnSpatialDataDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);	
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt<=1)
 							{
                                 Marshal.ReleaseComObject(m_ConnectionPoint);

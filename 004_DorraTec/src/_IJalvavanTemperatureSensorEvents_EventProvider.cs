@@ -98,10 +98,10 @@ namespace DorraTec
         if (this.m_aEventSinkHelpers == null)
           return;
 
-        // num1 is the count before removal, so the teardown test below still sees the old size.
-        int num1 = this.m_aEventSinkHelpers.Count;
+        // count is taken before removal, so the teardown test below still sees the old size.
+        int count = this.m_aEventSinkHelpers.Count;
         int index = 0;
-        if (0 >= num1)
+        if (0 >= count)
           return;
 
         while (true)
@@ -115,7 +115,7 @@ namespace DorraTec
             // Unadvise comes after RemoveAt; if it throws, the helper is already off the list.
             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             // Other subscriptions remain, so the connection point stays live.
-            if (num1 > 1)
+            if (count > 1)
               break;
 
             // The last subscription is gone: release the connection point and reset both fields,
@@ -126,10 +126,9 @@ namespace DorraTec
             break;
           }
           // A linear scan; finishing with no match leaves everything unchanged.
-          int num2 = index + 1;
-          if (num2 >= num1)
+          index++;
+          if (index >= count)
             break;
-          index = num2;
         }
       }
     }
@@ -164,9 +163,9 @@ namespace DorraTec
         if (this.m_aEventSinkHelpers == null)
           return;
 
-        int num1 = this.m_aEventSinkHelpers.Count;
+        int count = this.m_aEventSinkHelpers.Count;
         int index = 0;
-        if (0 >= num1)
+        if (0 >= count)
           return;
 
         while (true)
@@ -176,7 +175,7 @@ namespace DorraTec
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-            if (num1 > 1)
+            if (count > 1)
               break;
 
             Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
@@ -184,10 +183,9 @@ namespace DorraTec
             this.m_aEventSinkHelpers = (ArrayList) null;
             break;
           }
-          int num2 = index + 1;
-          if (num2 >= num1)
+          index++;
+          if (index >= count)
             break;
-          index = num2;
         }
       }
     }
@@ -222,9 +220,9 @@ namespace DorraTec
         if (this.m_aEventSinkHelpers == null)
           return;
 
-        int num1 = this.m_aEventSinkHelpers.Count;
+        int count = this.m_aEventSinkHelpers.Count;
         int index = 0;
-        if (0 >= num1)
+        if (0 >= count)
           return;
 
         while (true)
@@ -234,7 +232,7 @@ namespace DorraTec
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-            if (num1 > 1)
+            if (count > 1)
               break;
 
             Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
@@ -242,10 +240,9 @@ namespace DorraTec
             this.m_aEventSinkHelpers = (ArrayList) null;
             break;
           }
-          int num2 = index + 1;
-          if (num2 >= num1)
+          index++;
+          if (index >= count)
             break;
-          index = num2;
         }
       }
     }
@@ -279,9 +276,9 @@ namespace DorraTec
         if (this.m_aEventSinkHelpers == null)
           return;
 
-        int num1 = this.m_aEventSinkHelpers.Count;
+        int count = this.m_aEventSinkHelpers.Count;
         int index = 0;
-        if (0 >= num1)
+        if (0 >= count)
           return;
 
         while (true)
@@ -291,7 +288,7 @@ namespace DorraTec
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-            if (num1 > 1)
+            if (count > 1)
               break;
 
             Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
@@ -299,10 +296,9 @@ namespace DorraTec
             this.m_aEventSinkHelpers = (ArrayList) null;
             break;
           }
-          int num2 = index + 1;
-          if (num2 >= num1)
+          index++;
+          if (index >= count)
             break;
-          index = num2;
         }
       }
     }
@@ -336,9 +332,9 @@ namespace DorraTec
         if (this.m_aEventSinkHelpers == null)
           return;
 
-        int num1 = this.m_aEventSinkHelpers.Count;
+        int count = this.m_aEventSinkHelpers.Count;
         int index = 0;
-        if (0 >= num1)
+        if (0 >= count)
           return;
 
         while (true)
@@ -348,7 +344,7 @@ namespace DorraTec
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-            if (num1 > 1)
+            if (count > 1)
               break;
 
             Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
@@ -356,10 +352,9 @@ namespace DorraTec
             this.m_aEventSinkHelpers = (ArrayList) null;
             break;
           }
-          int num2 = index + 1;
-          if (num2 >= num1)
+          index++;
+          if (index >= count)
             break;
-          index = num2;
         }
       }
     }
@@ -393,9 +388,9 @@ namespace DorraTec
         if (this.m_aEventSinkHelpers == null)
           return;
 
-        int num1 = this.m_aEventSinkHelpers.Count;
+        int count = this.m_aEventSinkHelpers.Count;
         int index = 0;
-        if (0 >= num1)
+        if (0 >= count)
           return;
 
         while (true)
@@ -405,7 +400,7 @@ namespace DorraTec
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-            if (num1 > 1)
+            if (count > 1)
               break;
 
             Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
@@ -413,10 +408,9 @@ namespace DorraTec
             this.m_aEventSinkHelpers = (ArrayList) null;
             break;
           }
-          int num2 = index + 1;
-          if (num2 >= num1)
+          index++;
+          if (index >= count)
             break;
-          index = num2;
         }
       }
     }

@@ -74,10 +74,10 @@ namespace DorraTec
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp=null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint=null;
 			System.Guid g=new System.Guid(new Byte[]{69,73,72,80,69,71,83,84,32,0,0,0,0,0,0,10});
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint=tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out connectionPoint);
+			m_ConnectionPoint=connectionPoint;
 			m_aEventSinkHelpers=new ArrayList();
 		}
 
@@ -87,7 +87,7 @@ namespace DorraTec
 		/// </summary>
 		public void add_OnAttach (_IJalvavanTextLCDEvents_OnAttachEventHandler handler)
 		{
-            _IJalvavanTextLCDEvents_SinkHelper tmp = null;
+            _IJalvavanTextLCDEvents_SinkHelper sinkHelper = null;
             int cookie;
             // Serialises with the remove methods, which may null the list and connection point.
             lock (this)
@@ -96,13 +96,13 @@ namespace DorraTec
                 {
                     Init();
                 }
-                tmp = new _IJalvavanTextLCDEvents_SinkHelper();
+                sinkHelper = new _IJalvavanTextLCDEvents_SinkHelper();
                 // The sink is stored only after Advise succeeds, so a failed Advise leaves no
                 // entry to Unadvise.
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnAttachDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnAttachDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
 		}
 
@@ -119,11 +119,11 @@ namespace DorraTec
 					int cnt=m_aEventSinkHelpers.Count;
 					for (int index=0;index<cnt;index++)
 					{
-						_IJalvavanTextLCDEvents_SinkHelper tmp=(_IJalvavanTextLCDEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-						if (tmp.m_OnAttachDelegate!=null && tmp.m_OnAttachDelegate.Equals(handler))
+						_IJalvavanTextLCDEvents_SinkHelper sinkHelper=(_IJalvavanTextLCDEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+						if (sinkHelper.m_OnAttachDelegate!=null && sinkHelper.m_OnAttachDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);	
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							// cnt is the count before removal, so this branch runs when the
 							// removed sink was the last one. It releases the connection point and
 							// resets state for a later Init.
@@ -145,7 +145,7 @@ namespace DorraTec
 		/// </summary>
 		public void add_OnDetach (_IJalvavanTextLCDEvents_OnDetachEventHandler handler)
 		{
-            _IJalvavanTextLCDEvents_SinkHelper tmp = null;
+            _IJalvavanTextLCDEvents_SinkHelper sinkHelper = null;
             int cookie;
             lock (this)
             {
@@ -153,11 +153,11 @@ namespace DorraTec
                 {
                     Init();
                 }
-                tmp = new _IJalvavanTextLCDEvents_SinkHelper();
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnDetachDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                sinkHelper = new _IJalvavanTextLCDEvents_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnDetachDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
 		}
 
@@ -173,11 +173,11 @@ namespace DorraTec
 					int cnt=m_aEventSinkHelpers.Count;
 					for (int index=0;index<cnt;index++)
 					{
-						_IJalvavanTextLCDEvents_SinkHelper tmp=(_IJalvavanTextLCDEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-						if (tmp.m_OnDetachDelegate!=null && tmp.m_OnDetachDelegate.Equals(handler))
+						_IJalvavanTextLCDEvents_SinkHelper sinkHelper=(_IJalvavanTextLCDEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+						if (sinkHelper.m_OnDetachDelegate!=null && sinkHelper.m_OnDetachDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);	
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt<=1)
 							{
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -196,7 +196,7 @@ namespace DorraTec
 		/// </summary>
 		public void add_OnError (_IJalvavanTextLCDEvents_OnErrorEventHandler handler)
 		{
-            _IJalvavanTextLCDEvents_SinkHelper tmp = null;
+            _IJalvavanTextLCDEvents_SinkHelper sinkHelper = null;
             int cookie;
             lock (this)
             {
@@ -204,11 +204,11 @@ namespace DorraTec
                 {
                     Init();
                 }
-                tmp = new _IJalvavanTextLCDEvents_SinkHelper();
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnErrorDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                sinkHelper = new _IJalvavanTextLCDEvents_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnErrorDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
 		}
 
@@ -224,11 +224,11 @@ namespace DorraTec
 					int cnt=m_aEventSinkHelpers.Count;
 					for (int index=0;index<cnt;index++)
 					{
-						_IJalvavanTextLCDEvents_SinkHelper tmp=(_IJalvavanTextLCDEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-						if (tmp.m_OnErrorDelegate!=null && tmp.m_OnErrorDelegate.Equals(handler))
+						_IJalvavanTextLCDEvents_SinkHelper sinkHelper=(_IJalvavanTextLCDEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+						if (sinkHelper.m_OnErrorDelegate!=null && sinkHelper.m_OnErrorDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);	
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt<=1)
 							{
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -244,7 +244,7 @@ namespace DorraTec
 
 		public void add_OnServerConnect (_IJalvavanTextLCDEvents_OnServerConnectEventHandler handler)
 		{
-            _IJalvavanTextLCDEvents_SinkHelper tmp = null;
+            _IJalvavanTextLCDEvents_SinkHelper sinkHelper = null;
             int cookie;
             lock (this)
             {
@@ -252,11 +252,11 @@ namespace DorraTec
                 {
                     Init();
                 }
-                tmp = new _IJalvavanTextLCDEvents_SinkHelper();
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnServerConnectDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                sinkHelper = new _IJalvavanTextLCDEvents_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnServerConnectDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
 		}
 
@@ -269,11 +269,11 @@ namespace DorraTec
 					int cnt=m_aEventSinkHelpers.Count;
 					for (int index=0;index<cnt;index++)
 					{
-						_IJalvavanTextLCDEvents_SinkHelper tmp=(_IJalvavanTextLCDEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-						if (tmp.m_OnServerConnectDelegate!=null && tmp.m_OnServerConnectDelegate.Equals(handler))
+						_IJalvavanTextLCDEvents_SinkHelper sinkHelper=(_IJalvavanTextLCDEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+						if (sinkHelper.m_OnServerConnectDelegate!=null && sinkHelper.m_OnServerConnectDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);	
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt<=1)
 							{
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -289,7 +289,7 @@ namespace DorraTec
 
 		public void add_OnServerDisconnect (_IJalvavanTextLCDEvents_OnServerDisconnectEventHandler handler)
 		{
-            _IJalvavanTextLCDEvents_SinkHelper tmp = null;
+            _IJalvavanTextLCDEvents_SinkHelper sinkHelper = null;
             int cookie;
             lock (this)
             {
@@ -297,11 +297,11 @@ namespace DorraTec
                 {
                     Init();
                 }
-                tmp = new _IJalvavanTextLCDEvents_SinkHelper();
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnServerDisconnectDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                sinkHelper = new _IJalvavanTextLCDEvents_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnServerDisconnectDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
 		}
 
@@ -314,11 +314,11 @@ namespace DorraTec
 					int cnt=m_aEventSinkHelpers.Count;
 					for (int index=0;index<cnt;index++)
 					{
-						_IJalvavanTextLCDEvents_SinkHelper tmp=(_IJalvavanTextLCDEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-						if (tmp.m_OnServerDisconnectDelegate!=null && tmp.m_OnServerDisconnectDelegate.Equals(handler))
+						_IJalvavanTextLCDEvents_SinkHelper sinkHelper=(_IJalvavanTextLCDEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+						if (sinkHelper.m_OnServerDisconnectDelegate!=null && sinkHelper.m_OnServerDisconnectDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);	
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt<=1)
 							{
                                 Marshal.ReleaseComObject(m_ConnectionPoint);

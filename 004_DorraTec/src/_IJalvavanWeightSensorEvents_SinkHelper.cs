@@ -85,15 +85,15 @@ namespace DorraTec
 		private void Init()
 		{
 
-			IConnectionPoint tmp = null;
+			IConnectionPoint connectionPoint = null;
 			// The connection point is looked up by this fixed interface ID, which differs from the
 			// servo provider's only in its last byte; it must match the weight-sensor event
 			// interface the COM object exposes.
 			Guid g = new Guid(new byte[] { 0x45, 0x49, 0x48, 0x50, 0x45, 0x47, 0x53, 0x54, 0x20, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x08 });
 
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out connectionPoint);
 
-			m_ConnectionPoint = (IConnectionPoint)tmp;
+			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
 
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
