@@ -32,7 +32,7 @@ namespace DorraTec {
             IConnectionPoint pCP = null;
             System.Guid guid = new System.Guid("50484945-4745-5453-2000-000000000011");
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         

@@ -27,7 +27,7 @@ namespace DorraTec {
             // exception. The fields below are then left as they were, and the next add tries
             // again.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>

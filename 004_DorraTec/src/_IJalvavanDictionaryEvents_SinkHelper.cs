@@ -56,7 +56,7 @@ namespace DorraTec
             System.Guid instance = new System.Guid(0x50484945, 0x4745, 0x5453, 0x20, 0x00, 0x00,
                                                     0x00, 0x00, 0x00, 0x00, 0x13);
             m_ConnectionPointContainer.FindConnectionPoint(ref instance, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

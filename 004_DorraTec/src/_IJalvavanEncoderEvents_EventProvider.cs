@@ -31,7 +31,7 @@ namespace DorraTec
             // Through COM interop a failing result here surfaces as an exception. In that case
             // neither the connection point nor the list is assigned.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__IJalvavanEncoderEvents, out tempConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -229,7 +229,7 @@ namespace DorraTec
             // FindConnectionPoint throws if the container has no connection point for this
             // interface ID. In that case the fields stay unchanged and the add fails.
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             // A fresh list is created each time Init runs, so old helpers never carry over into a
             // new subscription cycle.
             m_aEventSinkHelpers = new ArrayList();

@@ -47,7 +47,7 @@ namespace DorraTec
             // The GUID differs from the other providers only in its last byte. If the container
             // does not expose it, the call throws and the caller advises nothing.
             m_ConnectionPointContainer.FindConnectionPoint(ref SourceInterfaceGuid, out ConnectionPoint);
-            m_ConnectionPoint              = (IConnectionPoint) ConnectionPoint;
+            m_ConnectionPoint              = ConnectionPoint;
             m_aEventSinkHelpers            = new ArrayList();
         }
 

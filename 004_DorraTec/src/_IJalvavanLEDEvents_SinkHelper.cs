@@ -114,7 +114,7 @@ namespace DorraTec
             // The Guid(byte[]) constructor requires exactly 16 bytes.
             Guid tmpGuid = new Guid(new byte[] { (byte)'E', (byte)'I', (byte)'H', (byte)'P', (byte)'E', (byte)'G', (byte)'S', (byte)'T', (byte)' ', (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)13 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

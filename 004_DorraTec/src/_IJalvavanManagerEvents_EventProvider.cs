@@ -46,7 +46,7 @@ namespace DorraTec
                                                                      0x00, 0x00, 0x00, 0x02});
             // A failing lookup throws, so neither field is set and no sink is advised.
             m_ConnectionPointContainer.FindConnectionPoint(ref SourceInterfaceGuid, out ConnectionPoint);
-            m_ConnectionPoint              = (IConnectionPoint) ConnectionPoint;
+            m_ConnectionPoint              = ConnectionPoint;
             m_aEventSinkHelpers            = new ArrayList();
         }
 

@@ -103,7 +103,7 @@ namespace DorraTec
             System.Guid instance = new System.Guid(0x50484945, 0x4745, 0x5453, 0x20, 0x00, 0x00,
                                                     0x00, 0x00, 0x00, 0x00, 0x0B);
             m_ConnectionPointContainer.FindConnectionPoint(ref instance, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             // The sink list is created only here, so a null list means no connection point is held
             // and remove calls have nothing to do.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

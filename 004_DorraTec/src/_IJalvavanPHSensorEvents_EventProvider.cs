@@ -46,7 +46,7 @@ namespace DorraTec
             // This is called directly rather than through a checked wrapper, so a container that
             // lacks this interface surfaces as whatever the interop layer maps the failure to.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

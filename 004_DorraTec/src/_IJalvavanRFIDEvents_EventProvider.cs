@@ -115,7 +115,7 @@ namespace DorraTec
                             // This was the last sink, so the connection point is released and both
                             // fields are cleared. Example: with one sink, helperCount is 1, the
                             // sink is removed and the next add runs Init again.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -169,7 +169,7 @@ namespace DorraTec
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -221,7 +221,7 @@ namespace DorraTec
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -273,7 +273,7 @@ namespace DorraTec
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -325,7 +325,7 @@ namespace DorraTec
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -377,7 +377,7 @@ namespace DorraTec
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -429,7 +429,7 @@ namespace DorraTec
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -481,7 +481,7 @@ namespace DorraTec
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;

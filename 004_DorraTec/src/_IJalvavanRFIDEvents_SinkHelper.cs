@@ -5,7 +5,7 @@ namespace DorraTec
     /// and only the field for that handler's event is ever set. Every other callback on that
     /// instance therefore finds a null delegate and does nothing.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class _IJalvavanRFIDEvents_SinkHelper : _IJalvavanRFIDEvents
     {

@@ -28,7 +28,7 @@ namespace DorraTec
 
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out connectionPoint);
 
-			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

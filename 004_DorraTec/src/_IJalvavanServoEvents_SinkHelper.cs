@@ -4,7 +4,7 @@ namespace DorraTec
     /// Servo counterpart of the RFID sink. Each instance carries one handler's delegate, and its
     /// other callbacks do nothing.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class _IJalvavanServoEvents_SinkHelper : _IJalvavanServoEvents
     {

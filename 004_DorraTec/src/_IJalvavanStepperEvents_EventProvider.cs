@@ -27,7 +27,7 @@ namespace DorraTec
             // If the container does not support this interface ID, the call throws a COMException.
             // In that case m_ConnectionPoint stays null, so the next add_ call tries Init again.
             m_ConnectionPointContainer.FindConnectionPoint( ref tmpGuid, out tempConnectionPoint );
-            m_ConnectionPoint = (IConnectionPoint) tempConnectionPoint ;
+            m_ConnectionPoint = tempConnectionPoint ;
             m_aEventSinkHelpers = new ArrayList() ;
         }
 

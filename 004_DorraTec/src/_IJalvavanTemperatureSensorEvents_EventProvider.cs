@@ -33,28 +33,28 @@ namespace DorraTec
       Guid riid;
       byte[] arrayGuid = new byte[16]
       {
-        (byte) 69,
-        (byte) 73,
-        (byte) 72,
-        (byte) 80,
-        (byte) 69,
-        (byte) 71,
-        (byte) 83,
-        (byte) 84,
-        (byte) 32,
-        (byte) 0,
-        (byte) 0,
-        (byte) 0,
-        (byte) 0,
-        (byte) 0,
-        (byte) 0,
-        (byte) 16
+        69,
+        73,
+        72,
+        80,
+        69,
+        71,
+        83,
+        84,
+        32,
+        0,
+        0,
+        0,
+        0,
+        0,
+        0,
+        16
       };
       // The interface id comes from the fixed 16-byte array above and must match the id the COM
       // object exposes, or FindConnectionPoint fails.
       riid = new Guid(arrayGuid);
       this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-      this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+      this.m_ConnectionPoint = connectionPoint;
       // Re-created on every Init, which pairs with remove_ nulling the list once the last helper
       // is gone.
       this.m_aEventSinkHelpers = new ArrayList();
@@ -76,13 +76,13 @@ namespace DorraTec
         _IJalvavanTemperatureSensorEvents_SinkHelper temperatureSensorEventsSinkHelper = new _IJalvavanTemperatureSensorEvents_SinkHelper();
         int dwCookie = 0;
         // Advise comes before the helper is stored; if it throws, nothing is added to the list.
-        this.m_ConnectionPoint.Advise((object) temperatureSensorEventsSinkHelper, out dwCookie);
+        this.m_ConnectionPoint.Advise(temperatureSensorEventsSinkHelper, out dwCookie);
         // The cookie is kept so remove_ can Unadvise exactly this subscription.
         temperatureSensorEventsSinkHelper.m_dwCookie = dwCookie;
         // The delegate is set after Advise, so an event arriving in between finds a null delegate
         // and the helper ignores it.
         temperatureSensorEventsSinkHelper.m_OnAttachDelegate = value;
-        this.m_aEventSinkHelpers.Add((object) temperatureSensorEventsSinkHelper);
+        this.m_aEventSinkHelpers.Add(temperatureSensorEventsSinkHelper);
       }
     }
 
@@ -109,7 +109,7 @@ namespace DorraTec
           _IJalvavanTemperatureSensorEvents_SinkHelper aEventSinkHelper = (_IJalvavanTemperatureSensorEvents_SinkHelper) this.m_aEventSinkHelpers[index];
           // Helpers for other events hold null here and are skipped, since all events share one
           // list.
-          if (aEventSinkHelper.m_OnAttachDelegate != null && aEventSinkHelper.m_OnAttachDelegate.Equals((object) value))
+          if (aEventSinkHelper.m_OnAttachDelegate != null && aEventSinkHelper.m_OnAttachDelegate.Equals(value))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             // Unadvise comes after RemoveAt; if it throws, the helper is already off the list.
@@ -120,9 +120,9 @@ namespace DorraTec
 
             // The last subscription is gone: release the connection point and reset both fields,
             // so the next add calls Init again.
-            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) null;
-            this.m_aEventSinkHelpers = (ArrayList) null;
+            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            this.m_ConnectionPoint = null;
+            this.m_aEventSinkHelpers = null;
             break;
           }
           // A linear scan; finishing with no match leaves everything unchanged.
@@ -145,10 +145,10 @@ namespace DorraTec
 
         _IJalvavanTemperatureSensorEvents_SinkHelper temperatureSensorEventsSinkHelper = new _IJalvavanTemperatureSensorEvents_SinkHelper();
         int dwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) temperatureSensorEventsSinkHelper, out dwCookie);
+        this.m_ConnectionPoint.Advise(temperatureSensorEventsSinkHelper, out dwCookie);
         temperatureSensorEventsSinkHelper.m_dwCookie = dwCookie;
         temperatureSensorEventsSinkHelper.m_OnDetachDelegate = value;
-        this.m_aEventSinkHelpers.Add((object) temperatureSensorEventsSinkHelper);
+        this.m_aEventSinkHelpers.Add(temperatureSensorEventsSinkHelper);
       }
     }
 
@@ -171,16 +171,16 @@ namespace DorraTec
         while (true)
         {
           _IJalvavanTemperatureSensorEvents_SinkHelper aEventSinkHelper = (_IJalvavanTemperatureSensorEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (aEventSinkHelper.m_OnDetachDelegate != null && aEventSinkHelper.m_OnDetachDelegate.Equals((object) value))
+          if (aEventSinkHelper.m_OnDetachDelegate != null && aEventSinkHelper.m_OnDetachDelegate.Equals(value))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count > 1)
               break;
 
-            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) null;
-            this.m_aEventSinkHelpers = (ArrayList) null;
+            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            this.m_ConnectionPoint = null;
+            this.m_aEventSinkHelpers = null;
             break;
           }
           index++;
@@ -202,10 +202,10 @@ namespace DorraTec
 
         _IJalvavanTemperatureSensorEvents_SinkHelper temperatureSensorEventsSinkHelper = new _IJalvavanTemperatureSensorEvents_SinkHelper();
         int dwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) temperatureSensorEventsSinkHelper, out dwCookie);
+        this.m_ConnectionPoint.Advise(temperatureSensorEventsSinkHelper, out dwCookie);
         temperatureSensorEventsSinkHelper.m_dwCookie = dwCookie;
         temperatureSensorEventsSinkHelper.m_OnErrorDelegate = value;
-        this.m_aEventSinkHelpers.Add((object) temperatureSensorEventsSinkHelper);
+        this.m_aEventSinkHelpers.Add(temperatureSensorEventsSinkHelper);
       }
     }
 
@@ -228,16 +228,16 @@ namespace DorraTec
         while (true)
         {
           _IJalvavanTemperatureSensorEvents_SinkHelper aEventSinkHelper = (_IJalvavanTemperatureSensorEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (aEventSinkHelper.m_OnErrorDelegate != null && aEventSinkHelper.m_OnErrorDelegate.Equals((object) value))
+          if (aEventSinkHelper.m_OnErrorDelegate != null && aEventSinkHelper.m_OnErrorDelegate.Equals(value))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count > 1)
               break;
 
-            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) null;
-            this.m_aEventSinkHelpers = (ArrayList) null;
+            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            this.m_ConnectionPoint = null;
+            this.m_aEventSinkHelpers = null;
             break;
           }
           index++;
@@ -259,10 +259,10 @@ namespace DorraTec
 
         _IJalvavanTemperatureSensorEvents_SinkHelper temperatureSensorEventsSinkHelper = new _IJalvavanTemperatureSensorEvents_SinkHelper();
         int dwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) temperatureSensorEventsSinkHelper, out dwCookie);
+        this.m_ConnectionPoint.Advise(temperatureSensorEventsSinkHelper, out dwCookie);
         temperatureSensorEventsSinkHelper.m_dwCookie = dwCookie;
         temperatureSensorEventsSinkHelper.m_OnServerConnectDelegate = value;
-        this.m_aEventSinkHelpers.Add((object) temperatureSensorEventsSinkHelper);
+        this.m_aEventSinkHelpers.Add(temperatureSensorEventsSinkHelper);
       }
     }
 
@@ -284,16 +284,16 @@ namespace DorraTec
         while (true)
         {
           _IJalvavanTemperatureSensorEvents_SinkHelper aEventSinkHelper = (_IJalvavanTemperatureSensorEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (aEventSinkHelper.m_OnServerConnectDelegate != null && aEventSinkHelper.m_OnServerConnectDelegate.Equals((object) value))
+          if (aEventSinkHelper.m_OnServerConnectDelegate != null && aEventSinkHelper.m_OnServerConnectDelegate.Equals(value))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count > 1)
               break;
 
-            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) null;
-            this.m_aEventSinkHelpers = (ArrayList) null;
+            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            this.m_ConnectionPoint = null;
+            this.m_aEventSinkHelpers = null;
             break;
           }
           index++;
@@ -315,10 +315,10 @@ namespace DorraTec
 
         _IJalvavanTemperatureSensorEvents_SinkHelper temperatureSensorEventsSinkHelper = new _IJalvavanTemperatureSensorEvents_SinkHelper();
         int dwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) temperatureSensorEventsSinkHelper, out dwCookie);
+        this.m_ConnectionPoint.Advise(temperatureSensorEventsSinkHelper, out dwCookie);
         temperatureSensorEventsSinkHelper.m_dwCookie = dwCookie;
         temperatureSensorEventsSinkHelper.m_OnServerDisconnectDelegate = value;
-        this.m_aEventSinkHelpers.Add((object) temperatureSensorEventsSinkHelper);
+        this.m_aEventSinkHelpers.Add(temperatureSensorEventsSinkHelper);
       }
     }
 
@@ -340,16 +340,16 @@ namespace DorraTec
         while (true)
         {
           _IJalvavanTemperatureSensorEvents_SinkHelper aEventSinkHelper = (_IJalvavanTemperatureSensorEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (aEventSinkHelper.m_OnServerDisconnectDelegate != null && aEventSinkHelper.m_OnServerDisconnectDelegate.Equals((object) value))
+          if (aEventSinkHelper.m_OnServerDisconnectDelegate != null && aEventSinkHelper.m_OnServerDisconnectDelegate.Equals(value))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count > 1)
               break;
 
-            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) null;
-            this.m_aEventSinkHelpers = (ArrayList) null;
+            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            this.m_ConnectionPoint = null;
+            this.m_aEventSinkHelpers = null;
             break;
           }
           index++;
@@ -371,10 +371,10 @@ namespace DorraTec
 
         _IJalvavanTemperatureSensorEvents_SinkHelper temperatureSensorEventsSinkHelper = new _IJalvavanTemperatureSensorEvents_SinkHelper();
         int dwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) temperatureSensorEventsSinkHelper, out dwCookie);
+        this.m_ConnectionPoint.Advise(temperatureSensorEventsSinkHelper, out dwCookie);
         temperatureSensorEventsSinkHelper.m_dwCookie = dwCookie;
         temperatureSensorEventsSinkHelper.m_OnTemperatureChangeDelegate = value;
-        this.m_aEventSinkHelpers.Add((object) temperatureSensorEventsSinkHelper);
+        this.m_aEventSinkHelpers.Add(temperatureSensorEventsSinkHelper);
       }
     }
 
@@ -396,16 +396,16 @@ namespace DorraTec
         while (true)
         {
           _IJalvavanTemperatureSensorEvents_SinkHelper aEventSinkHelper = (_IJalvavanTemperatureSensorEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (aEventSinkHelper.m_OnTemperatureChangeDelegate != null && aEventSinkHelper.m_OnTemperatureChangeDelegate.Equals((object) value))
+          if (aEventSinkHelper.m_OnTemperatureChangeDelegate != null && aEventSinkHelper.m_OnTemperatureChangeDelegate.Equals(value))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count > 1)
               break;
 
-            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) null;
-            this.m_aEventSinkHelpers = (ArrayList) null;
+            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            this.m_ConnectionPoint = null;
+            this.m_aEventSinkHelpers = null;
             break;
           }
           index++;
@@ -428,8 +428,8 @@ namespace DorraTec
     {
       // Calls Finalize through reflection, then suppresses the finalizer so cleanup does not run a
       // second time.
-      typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke((object) this, (object[]) null);
-      GC.SuppressFinalize((object) this);
+      typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+      GC.SuppressFinalize(this);
     }
   }
 }

@@ -50,7 +50,7 @@ namespace DorraTec
             // A failing HRESULT from FindConnectionPoint arrives as an exception. When that
             // happens, neither field is assigned and the calling add method advises nothing.
             m_ConnectionPointContainer.FindConnectionPoint(ref SourceInterfaceGuid, out ConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)ConnectionPoint;
+            m_ConnectionPoint = ConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
