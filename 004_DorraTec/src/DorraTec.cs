@@ -5,12 +5,11 @@ using System.Runtime.InteropServices;
 namespace DorraTec
 {
 	/// <summary>
-	/// The numeric flags are TypeLibTypeFlags values: 4160 is FDual plus FDispatchable, so calls
-	/// can go through the vtable or through IDispatch by DispId.
+	/// FDual plus FDispatchable: calls can go through the vtable or through IDispatch by DispId.
 	/// </summary>
 	[ComImport]
 	[Guid("50484945-4745-5453-1000-00000000000E")]
-	[TypeLibType((short) 4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IJalvavanEncoder : IJalvavan
 	{
 		/// <summary>
@@ -92,24 +91,24 @@ namespace DorraTec
 		void set_Enabled([In] int Index, [In] bool pVal);
 
 		/// <summary>
-		/// TypeLibFunc 64 is FHidden, which hides this property from type-library browsers. It
-		/// stays callable, and its getter and setter share DispId 260.
+		/// FHidden hides this property from type-library browsers. It stays callable, and its getter
+		/// and setter share DispId 260.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(260)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		int get_EncoderPosition([In] int Index);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(260)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void set_EncoderPosition([In] int Index, [In] int pVal);
 	}
 	[ComImport]
 	[Guid("50484945-4745-5453-1000-000000000016")]
-	[TypeLibType((short) 4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IJalvavanIR : IJalvavan
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -192,7 +191,7 @@ namespace DorraTec
 		void getLastLearnedCode([In, Out] ref Array data, [In, Out] ref int dataLength, [In, Out] ref JalvavanIR_CodeInfo codeInfo);
 	}
 	[ComImport]
-	[TypeLibType((short) 4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("50484945-4745-5453-1000-000000000003")]
 	public interface IJalvavanInterfaceKit : IJalvavan
 	{
@@ -282,7 +281,7 @@ namespace DorraTec
 	}
 	[ComImport]
 	[Guid("50484945-4745-5453-1000-000000000014")]
-	[TypeLibType((short) 4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IJalvavanKeyListener
 	{
 		/// <summary>
@@ -299,7 +298,7 @@ namespace DorraTec
 	}
 	[ComImport]
 	[Guid("50484945-4745-5453-1000-00000000000D")]
-	[TypeLibType((short) 4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IJalvavanLED : IJalvavan
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -339,7 +338,7 @@ namespace DorraTec
 		void EnableVerboseErrors([In] bool state);
 	}
 	[ComImport]
-	[TypeLibType((short) 4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("50484945-4745-5453-1000-000000000002")]
 	public interface IJalvavanManager
 	{

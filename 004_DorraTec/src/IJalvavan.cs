@@ -9,7 +9,7 @@ namespace DorraTec
     /// type library, because the runtime dispatches by slot and id rather than by name.
     /// </summary>
     [ComImport]
-    [TypeLibType((short) 4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("50484945-4745-5453-1000-000000000001")]
     public interface IJalvavan
     {

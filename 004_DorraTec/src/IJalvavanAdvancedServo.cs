@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace DorraTec
 {
     [ComImport]
-    [TypeLibType((short) 4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("50484945-4745-5453-1000-00000000000C")]
     public interface IJalvavanAdvancedServo : IJalvavan
     {

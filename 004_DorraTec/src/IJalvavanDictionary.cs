@@ -9,7 +9,7 @@ namespace DorraTec
     /// has no device members such as Open or WaitForAttachment.
     /// </summary>
     [ComImport]
-    [TypeLibType((short) 4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("50484945-4745-5453-1000-000000000013")]
     public interface IJalvavanDictionary
     {

@@ -9,7 +9,7 @@ namespace DorraTec
 	/// COM dispatch interface; each member is bound to the driver by its DispId, so changing an id
 	/// or reordering members breaks calls into the driver.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1040), Guid("50484945-4745-5453-1000-00000000000B")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("50484945-4745-5453-1000-00000000000B")]
 	public interface IJalvavanMotorControl : IJalvavan
 	{
 		[DispId(0x207)]
@@ -73,13 +73,13 @@ namespace DorraTec
 		double get_AccelerationMax([In] int Index);
 
 		/// <summary>
-		/// TypeLibFunc(0x40) marks this member as hidden in the type library; get and set still
-		/// share one DispId.
+		/// FHidden marks this member as hidden in the type library; get and set still share one
+		/// DispId.
 		/// </summary>
-		[SpecialName, TypeLibFunc(0x40), DispId(0x108)]
+		[SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x108)]
 		double get_MotorSpeed([In] int Index);
 
-		[SpecialName, TypeLibFunc(0x40), DispId(0x108)]
+		[SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x108)]
 		void set_MotorSpeed([In] int Index, [In] double pVal);
 	}
 }

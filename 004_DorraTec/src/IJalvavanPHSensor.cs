@@ -8,7 +8,7 @@ namespace DorraTec
 	/// Declares only the members shared by every device; DispIds 0x207 to 0x213 match the other
 	/// device interfaces here.
 	/// </summary>
-	[TypeLibType((short)0x1040), Guid("50484945-4745-5453-1000-000000000015"), ComImport]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("50484945-4745-5453-1000-000000000015"), ComImport]
 	public interface IJalvavanPHSensor : IJalvavan
 	{
 		[DispId(0x207)]

@@ -8,7 +8,7 @@ namespace DorraTec
 	/// Same open, log and wait members as the other devices, with no device-specific members
 	/// declared here.
 	/// </summary>
-	[ComImport, Guid("50484945-4745-5453-1000-000000000007"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("50484945-4745-5453-1000-000000000007"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IJalvavanRFID : IJalvavan
 	{
 		[DispId(0x207)]

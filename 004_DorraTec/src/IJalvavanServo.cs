@@ -8,7 +8,7 @@ namespace DorraTec
 	/// <summary>
 	/// Every per-servo property takes an Index that selects the servo output on the device.
 	/// </summary>
-	[Guid("50484945-4745-5453-1000-000000000004"), ComImport, TypeLibType((short)0x1040)]
+	[Guid("50484945-4745-5453-1000-000000000004"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IJalvavanServo : IJalvavan
 	{
 		[DispId(0x207)]
@@ -72,25 +72,25 @@ namespace DorraTec
 		/// Hidden members that share DispIds with neither PositionMin nor PositionMax, so they are
 		/// separate driver calls and not aliases of them.
 		/// </summary>
-		[SpecialName, DispId(0x105), TypeLibFunc(0x40)]
+		[SpecialName, DispId(0x105), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		double get_MotorPosition([In] int Index);
 
-		[DispId(0x105), SpecialName, TypeLibFunc(0x40)]
+		[DispId(0x105), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void set_MotorPosition([In] int Index, [In] double pVal);
 
-		[TypeLibFunc(0x40), DispId(0x107), SpecialName]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x107), SpecialName]
 		bool get_MotorOn([In] int Index);
 
 		/// <summary>
 		/// Setter pairs with get_MotorOn under DispId 0x107; bool marshals as a COM boolean.
 		/// </summary>
-		[DispId(0x107), SpecialName, TypeLibFunc(0x40)]
+		[DispId(0x107), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void set_MotorOn([In] int Index, [In] bool pVal);
 
-		[DispId(0x108), TypeLibFunc(0x40), SpecialName]
+		[DispId(0x108), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
 		double get_MotorPositionMin([In] int Index);
 
-		[TypeLibFunc(0x40), SpecialName, DispId(0x109)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, DispId(0x109)]
 		double get_MotorPositionMax([In] int Index);
 	}
 }

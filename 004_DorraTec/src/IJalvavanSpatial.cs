@@ -9,7 +9,7 @@ namespace DorraTec
 	/// Indexed getters take an axis Index; the lowercase names follow the type library, and
 	/// renaming them changes nothing at dispatch, which goes by DispId.
 	/// </summary>
-	[TypeLibType((short)0x1040), ComImport, Guid("50484945-4745-5453-1000-000000000017")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("50484945-4745-5453-1000-000000000017")]
 	public interface IJalvavanSpatial : IJalvavan
 	{
 		[DispId(0x207)]

@@ -9,7 +9,7 @@ namespace DorraTec
   /// it, so every DispId must stay the same as in the type library or calls reach the wrong member.
   /// The Guid must match the registered interface exactly.
   /// </summary>
-  [Guid("50484945-4745-5453-1000-00000000000F"), TypeLibType(4160), ComImport]
+  [Guid("50484945-4745-5453-1000-00000000000F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
   public interface IJalvavanStepper : IJalvavan
   {
     /// <summary>
@@ -113,7 +113,7 @@ namespace DorraTec
   /// COM import of the temperature sensor interface; its property ids start again at 0x101 and mean
   /// different things than the stepper ids above, since each interface has its own id space.
   /// </summary>
-  [ComImport, TypeLibType(4160), Guid("50484945-4745-5453-1000-000000000010")]
+  [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("50484945-4745-5453-1000-000000000010")]
   public interface IJalvavanTemperatureSensor : IJalvavan
   {
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(519)]
@@ -167,7 +167,7 @@ namespace DorraTec
   /// COM import of the text LCD interface; only write-only properties are declared beyond the
   /// shared members.
   /// </summary>
-  [Guid("50484945-4745-5453-1000-00000000000A"), TypeLibType(4160), ComImport]
+  [Guid("50484945-4745-5453-1000-00000000000A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
   public interface IJalvavanTextLCD : IJalvavan
   {
     [DispId(519), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -207,7 +207,7 @@ namespace DorraTec
   /// COM import of the text LED interface; it declares just the members shared with the other
   /// device interfaces.
   /// </summary>
-  [ComImport, Guid("50484945-4745-5453-1000-000000000012"), TypeLibType(4160)]
+  [ComImport, Guid("50484945-4745-5453-1000-000000000012"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IJalvavanTextLED : IJalvavan
   {
     [DispId(519), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -234,7 +234,7 @@ namespace DorraTec
   /// COM import of the weight sensor interface; like the LED interface it declares only the shared
   /// open, close, logging and attachment members.
   /// </summary>
-  [Guid("50484945-4745-5453-1000-000000000008"), TypeLibType(4160), ComImport]
+  [Guid("50484945-4745-5453-1000-000000000008"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
   public interface IJalvavanWeightSensor : IJalvavan
   {
     [DispId(519), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -10,7 +10,7 @@ namespace DorraTec
     /// COM server, so the GUID and DispIds must match the type library or calls bind to the wrong
     /// member.
     /// </summary>
-    [ComImport, Guid("50484945-4745-5453-3000-000000000013"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComSourceInterfaces("DorraTec._IJalvavanDictionaryEvents\0\0")]
+    [ComImport, Guid("50484945-4745-5453-3000-000000000013"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("DorraTec._IJalvavanDictionaryEvents\0\0")]
     public class JalvavanDictionaryClass : IJalvavanDictionary, JalvavanDictionary, _IJalvavanDictionaryEvents_Event
     {
         [DispId(0x100), MethodImpl(MethodImplOptions.InternalCall)]

@@ -9,7 +9,7 @@ namespace DorraTec
     /// COM coclass for the encoder board. It implements IJalvavan a second time through explicit
     /// members, so code holding the generic interface reaches the same COM object.
     /// </summary>
-    [ComImport, Guid("50484945-4745-5453-3000-00000000000E"), ComSourceInterfaces("DorraTec._IJalvavanEncoderEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2)]
+    [ComImport, Guid("50484945-4745-5453-3000-00000000000E"), ComSourceInterfaces("DorraTec._IJalvavanEncoderEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class JalvavanEncoderClass : IJalvavanEncoder, JalvavanEncoder, _IJalvavanEncoderEvents_Event, IJalvavan
     {
         /// <summary>
@@ -52,12 +52,12 @@ namespace DorraTec
         [DispId(0x108), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Enabled([In] int Index, [In] bool pVal);
         /// <summary>
-        /// TypeLibFunc 0x40 marks this accessor as hidden in the type library. It is still
+        /// FHidden marks this accessor as hidden in the type library. It is still
         /// callable, and the getter and setter again share DispId 0x104.
         /// </summary>
-        [DispId(0x104), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x104), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int get_EncoderPosition([In] int Index);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x104), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x104), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void set_EncoderPosition([In] int Index, [In] int pVal);
         [DispId(0x213), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void EnableVerboseErrors([In] bool state);

@@ -5,11 +5,11 @@ namespace DorraTec
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// ClassInterface value 0 means no class interface is generated; every call goes through the
+    /// ClassInterfaceType.None means no class interface is generated; every call goes through the
     /// implemented interfaces, and events come from _IJalvavanStepperEvents via the
     /// ComSourceInterfaces string, which must stay double-null terminated.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), ComSourceInterfaces("DorraTec._IJalvavanStepperEvents\0\0"), ClassInterface((short) 0), Guid("50484945-4745-5453-3000-00000000000F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("DorraTec._IJalvavanStepperEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("50484945-4745-5453-3000-00000000000F")]
     public class JalvavanStepperClass : IJalvavanStepper, JalvavanStepper, _IJalvavanStepperEvents_Event, IJalvavan
     {
         /// <summary>

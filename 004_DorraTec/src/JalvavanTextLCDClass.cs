@@ -9,7 +9,7 @@ namespace DorraTec
     /// extern and forwards to the COM object, and the Guid and DispIds have to match the registered
     /// type library.
     /// </summary>
-    [TypeLibType((short) 2), ComSourceInterfaces("DorraTec._IJalvavanTextLCDEvents\0\0"), Guid("50484945-4745-5453-3000-00000000000A"), ComImport, ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("DorraTec._IJalvavanTextLCDEvents\0\0"), Guid("50484945-4745-5453-3000-00000000000A"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class JalvavanTextLCDClass : IJalvavanTextLCD, JalvavanTextLCD, _IJalvavanTextLCDEvents_Event, IJalvavan
     {
         /// <summary>

@@ -28,10 +28,10 @@ namespace DorraTec
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         void OnPositionChange([In] int Index, [In] double NewState);
         /// <summary>
-        /// TypeLibFunc 0x40 marks this method hidden in the type library; it shares the signature
+        /// FHidden marks this method hidden in the type library; it shares the signature
         /// of OnPositionChange under a separate DispId.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         void OnMotorPositionChange([In] int Index, [In] double NewState);
     }
 
