@@ -30,7 +30,7 @@ namespace DorraTec
         }
         #endregion
 
-        #region АctiveX event support
+        #region ActiveX event support
         /// <summary>
         /// Looks up this interface's connection point and creates the sink list. Both fields are
         /// assigned here and nulled together when the last sink is removed.

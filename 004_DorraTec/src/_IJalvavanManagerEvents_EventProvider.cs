@@ -30,7 +30,7 @@ namespace DorraTec
         }
         #endregion
 
-        #region АctiveX event support
+        #region ActiveX event support
         /// <summary>
         /// Finds this interface's connection point and starts an empty sink list. The two fields
         /// are set together here and cleared together when the last sink is removed.

@@ -23,13 +23,11 @@ namespace DorraTec {
         public void OnAttach() {
             if (m_OnAttachDelegate != null) {
                 m_OnAttachDelegate();
-                return;
             }
         }
         public void OnDetach() {
             if (m_OnDetachDelegate != null) {
                 m_OnDetachDelegate();
-                return;
             }
         }
         /// <summary>
@@ -38,19 +36,16 @@ namespace DorraTec {
         public void OnError(string ErrorDescription, JalvavanCOM_Error ErrorNumber) {
             if (m_OnErrorDelegate != null) {
                 m_OnErrorDelegate(ErrorDescription, ErrorNumber);
-                return;
             }
         }
         public void OnServerConnect() {
             if (m_OnServerConnectDelegate != null) {
                 m_OnServerConnectDelegate();
-                return;
             }
         }
         public void OnServerDisconnect() {
             if (m_OnServerDisconnectDelegate != null) {
                 m_OnServerDisconnectDelegate();
-                return;
             }
         }
         /// <summary>
@@ -60,7 +55,6 @@ namespace DorraTec {
         public void OnPHChange(double Value) {
             if (m_OnPHChangeDelegate != null) {
                 m_OnPHChangeDelegate(Value);
-                return;
             }
         }
         /// <summary>

@@ -37,7 +37,6 @@ namespace DorraTec
             if (m_OnAttachDelegate != null) 
             { 
                  m_OnAttachDelegate();
- return; 
             } 
         }
 
@@ -46,7 +45,6 @@ namespace DorraTec
             if (m_OnDetachDelegate != null) 
             { 
                  m_OnDetachDelegate();
- return; 
             } 
         }
 
@@ -58,7 +56,6 @@ namespace DorraTec
             if (m_OnErrorDelegate != null) 
             { 
                  m_OnErrorDelegate(Description, ErrorCode);
- return; 
             } 
         }
 
@@ -67,7 +64,6 @@ namespace DorraTec
             if (m_OnServerConnectDelegate != null) 
             { 
                  m_OnServerConnectDelegate();
- return; 
             } 
         }
 
@@ -76,7 +72,6 @@ namespace DorraTec
             if (m_OnServerDisconnectDelegate != null) 
             { 
                  m_OnServerDisconnectDelegate();
- return; 
             } 
         }
 
@@ -88,7 +83,6 @@ namespace DorraTec
             if (m_OnInputChangeDelegate != null) 
             { 
                  m_OnInputChangeDelegate(index,newVal);
- return; 
             } 
         }
 
@@ -97,7 +91,6 @@ namespace DorraTec
             if (m_OnPositionChangeDelegate != null) 
             { 
                  m_OnPositionChangeDelegate(index,value);
- return; 
             } 
         }
 
@@ -106,7 +99,6 @@ namespace DorraTec
             if (m_OnCurrentChangeDelegate != null) 
             { 
                  m_OnCurrentChangeDelegate(index,value);
- return; 
             } 
         }
 
@@ -115,7 +107,6 @@ namespace DorraTec
             if (m_OnVelocityChangeDelegate != null) 
             { 
                  m_OnVelocityChangeDelegate(index,value);
- return; 
             } 
         }
 		/// <summary>

@@ -31,7 +31,7 @@ namespace DorraTec
         }
         #endregion
 
-        #region АctiveX event support
+        #region ActiveX event support
         /// <summary>
         /// Looks up the connection point for this event interface and starts an empty sink list.
         /// m_ConnectionPoint and m_aEventSinkHelpers are set together here and cleared together
