@@ -22,22 +22,22 @@ namespace DorraTec
 			IConnectionPoint pCP;
 			Guid tmp_guid;
 			byte[] tmp_guid_bytes = new byte[16];
-			tmp_guid_bytes[0] = (byte)69;
-			tmp_guid_bytes[1] = (byte)73;
-			tmp_guid_bytes[2] = (byte)72;
-			tmp_guid_bytes[3] = (byte)80;
-			tmp_guid_bytes[4] = (byte)69;
-			tmp_guid_bytes[5] = (byte)71;
-			tmp_guid_bytes[6] = (byte)83;
-			tmp_guid_bytes[7] = (byte)84;
-			tmp_guid_bytes[8] = (byte)32;
-			tmp_guid_bytes[9] = (byte)0;
-			tmp_guid_bytes[10] = (byte)0;
-			tmp_guid_bytes[11] = (byte)0;
-			tmp_guid_bytes[12] = (byte)0;
-			tmp_guid_bytes[13] = (byte)0;
-			tmp_guid_bytes[14] = (byte)0;
-			tmp_guid_bytes[15] = (byte)22;
+			tmp_guid_bytes[0] = 69;
+			tmp_guid_bytes[1] = 73;
+			tmp_guid_bytes[2] = 72;
+			tmp_guid_bytes[3] = 80;
+			tmp_guid_bytes[4] = 69;
+			tmp_guid_bytes[5] = 71;
+			tmp_guid_bytes[6] = 83;
+			tmp_guid_bytes[7] = 84;
+			tmp_guid_bytes[8] = 32;
+			tmp_guid_bytes[9] = 0;
+			tmp_guid_bytes[10] = 0;
+			tmp_guid_bytes[11] = 0;
+			tmp_guid_bytes[12] = 0;
+			tmp_guid_bytes[13] = 0;
+			tmp_guid_bytes[14] = 0;
+			tmp_guid_bytes[15] = 22;
 			tmp_guid = new Guid(tmp_guid_bytes);
 
 			pCP = null;
@@ -52,12 +52,12 @@ namespace DorraTec
 		{
 			_IJalvavanIREvents_SinkHelper pEventSink;
 			int dwCookie;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 			try
 			{
 				// Every add and remove locks on this instance, so Init, Advise and Unadvise never
 				// interleave with changes to the helper list.
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				// The connection point is found lazily, on the first subscription or on the first
 				// one after the last handler was removed.
 				if (this.m_ConnectionPoint == null)
@@ -77,41 +77,41 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
 		public void remove_OnAttach(_IJalvavanIREvents_OnAttachEventHandler value)
 		{
 			int dwMaxCount;
-			int Cookie;
+			int index;
 			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 
 			try
 			{
 
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				// The list is null before the first add and after the last remove. Removing a
 				// handler in either state does nothing.
 				if (this.m_aEventSinkHelpers != null)
 				{
 					dwMaxCount = this.m_aEventSinkHelpers.Count;
-					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					for (index = 0; index < dwMaxCount; index++)
 					{
-						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[index];
 						// One helper exists per subscription, and only one of its delegate fields
 						// is set. Helpers made for other events have this field null and are
 						// skipped.
 						if (pEventSinkHelper.m_OnAttachDelegate != null)
 						{
-							if (pEventSinkHelper.m_OnAttachDelegate.Equals(value) == true)
+							if (pEventSinkHelper.m_OnAttachDelegate.Equals(value))
 							{
 								// Removal happens before Unadvise, and the loop breaks at once
 								// because RemoveAt shifts later entries down and dwMaxCount is now
 								// one too high. Only the first helper whose delegate equals value
 								// is removed, so a handler added twice must be removed twice.
-								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
 								// The count was read before RemoveAt, so a value of 1 or less
 								// means the helper just removed was the last one. The connection
@@ -131,7 +131,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -142,10 +142,10 @@ namespace DorraTec
 		{
 			_IJalvavanIREvents_SinkHelper pEventSink;
 			int dwCookie;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					Init();
@@ -159,7 +159,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -169,25 +169,25 @@ namespace DorraTec
 		public void remove_OnDetach(_IJalvavanIREvents_OnDetachEventHandler value)
 		{
 			int dwMaxCount;
-			int Cookie;
+			int index;
 			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 
 			try
 			{
 
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					dwMaxCount = this.m_aEventSinkHelpers.Count;
-					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					for (index = 0; index < dwMaxCount; index++)
 					{
-						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[index];
 						if (pEventSinkHelper.m_OnDetachDelegate != null)
 						{
-							if (pEventSinkHelper.m_OnDetachDelegate.Equals(value) == true)
+							if (pEventSinkHelper.m_OnDetachDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
 								if (dwMaxCount <= 1)
 								{
@@ -203,7 +203,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -214,10 +214,10 @@ namespace DorraTec
 		{
 			_IJalvavanIREvents_SinkHelper pEventSink;
 			int dwCookie;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					Init();
@@ -231,7 +231,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -241,25 +241,25 @@ namespace DorraTec
 		public void remove_OnError(_IJalvavanIREvents_OnErrorEventHandler value)
 		{
 			int dwMaxCount;
-			int Cookie;
+			int index;
 			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 
 			try
 			{
 
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					dwMaxCount = this.m_aEventSinkHelpers.Count;
-					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					for (index = 0; index < dwMaxCount; index++)
 					{
-						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[index];
 						if (pEventSinkHelper.m_OnErrorDelegate != null)
 						{
-							if (pEventSinkHelper.m_OnErrorDelegate.Equals(value) == true)
+							if (pEventSinkHelper.m_OnErrorDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
 								if (dwMaxCount <= 1)
 								{
@@ -275,7 +275,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -286,10 +286,10 @@ namespace DorraTec
 		{
 			_IJalvavanIREvents_SinkHelper pEventSink;
 			int dwCookie;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					Init();
@@ -303,7 +303,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -314,25 +314,25 @@ namespace DorraTec
 		public void remove_OnServerConnect(_IJalvavanIREvents_OnServerConnectEventHandler value)
 		{
 			int dwMaxCount;
-			int Cookie;
+			int index;
 			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 
 			try
 			{
 
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					dwMaxCount = this.m_aEventSinkHelpers.Count;
-					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					for (index = 0; index < dwMaxCount; index++)
 					{
-						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[index];
 						if (pEventSinkHelper.m_OnServerConnectDelegate != null)
 						{
-							if (pEventSinkHelper.m_OnServerConnectDelegate.Equals(value) == true)
+							if (pEventSinkHelper.m_OnServerConnectDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
 								if (dwMaxCount <= 1)
 								{
@@ -348,7 +348,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -359,10 +359,10 @@ namespace DorraTec
 		{
 			_IJalvavanIREvents_SinkHelper pEventSink;
 			int dwCookie;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					Init();
@@ -376,7 +376,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -387,25 +387,25 @@ namespace DorraTec
 		public void remove_OnServerDisconnect(_IJalvavanIREvents_OnServerDisconnectEventHandler value)
 		{
 			int dwMaxCount;
-			int Cookie;
+			int index;
 			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 
 			try
 			{
 
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					dwMaxCount = this.m_aEventSinkHelpers.Count;
-					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					for (index = 0; index < dwMaxCount; index++)
 					{
-						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[index];
 						if (pEventSinkHelper.m_OnServerDisconnectDelegate != null)
 						{
-							if (pEventSinkHelper.m_OnServerDisconnectDelegate.Equals(value) == true)
+							if (pEventSinkHelper.m_OnServerDisconnectDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
 								if (dwMaxCount <= 1)
 								{
@@ -421,7 +421,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -432,10 +432,10 @@ namespace DorraTec
 		{
 			_IJalvavanIREvents_SinkHelper pEventSink;
 			int dwCookie;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					Init();
@@ -449,7 +449,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -459,25 +459,25 @@ namespace DorraTec
 		public void remove_OnCode(_IJalvavanIREvents_OnCodeEventHandler value)
 		{
 			int dwMaxCount;
-			int Cookie;
+			int index;
 			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 
 			try
 			{
 
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					dwMaxCount = this.m_aEventSinkHelpers.Count;
-					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					for (index = 0; index < dwMaxCount; index++)
 					{
-						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[index];
 						if (pEventSinkHelper.m_OnCodeDelegate != null)
 						{
-							if (pEventSinkHelper.m_OnCodeDelegate.Equals(value) == true)
+							if (pEventSinkHelper.m_OnCodeDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
 								if (dwMaxCount <= 1)
 								{
@@ -493,7 +493,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -504,10 +504,10 @@ namespace DorraTec
 		{
 			_IJalvavanIREvents_SinkHelper pEventSink;
 			int dwCookie;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					Init();
@@ -521,7 +521,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -531,25 +531,25 @@ namespace DorraTec
 		public void remove_OnLearn(_IJalvavanIREvents_OnLearnEventHandler value)
 		{
 			int dwMaxCount;
-			int Cookie;
+			int index;
 			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 
 			try
 			{
 
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					dwMaxCount = this.m_aEventSinkHelpers.Count;
-					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					for (index = 0; index < dwMaxCount; index++)
 					{
-						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[index];
 						if (pEventSinkHelper.m_OnLearnDelegate != null)
 						{
-							if (pEventSinkHelper.m_OnLearnDelegate.Equals(value) == true)
+							if (pEventSinkHelper.m_OnLearnDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
 								if (dwMaxCount <= 1)
 								{
@@ -565,7 +565,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -576,10 +576,10 @@ namespace DorraTec
 		{
 			_IJalvavanIREvents_SinkHelper pEventSink;
 			int dwCookie;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					Init();
@@ -593,7 +593,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
@@ -603,24 +603,24 @@ namespace DorraTec
 		public void remove_OnRawData(_IJalvavanIREvents_OnRawDataEventHandler value)
 		{
 			int dwMaxCount;
-			int Cookie;
+			int index;
 			_IJalvavanIREvents_SinkHelper pEventSinkHelper;
-			bool __lockTaken = false;
+			bool lockTaken = false;
 
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref __lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					dwMaxCount = this.m_aEventSinkHelpers.Count;
-					for (Cookie = 0; Cookie < dwMaxCount; Cookie++)
+					for (index = 0; index < dwMaxCount; index++)
 					{
-						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[Cookie];
+						pEventSinkHelper = (_IJalvavanIREvents_SinkHelper)this.m_aEventSinkHelpers[index];
 						if (pEventSinkHelper.m_OnRawDataDelegate != null)
 						{
-							if (pEventSinkHelper.m_OnRawDataDelegate.Equals(value) == true)
+							if (pEventSinkHelper.m_OnRawDataDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(Cookie);
+								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
 								if (dwMaxCount <= 1)
 								{
@@ -636,7 +636,7 @@ namespace DorraTec
 			}
 			finally
 			{
-				if (__lockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 
