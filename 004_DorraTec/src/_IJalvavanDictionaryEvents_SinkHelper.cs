@@ -53,9 +53,9 @@ namespace DorraTec
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             // Interface id of the dictionary event source; it differs from the motor-control GUID
             // only in the last byte.
-            System.Guid instance = new System.Guid(0x50484945, 0x4745, 0x5453, 0x20, 0x00, 0x00,
+            System.Guid iid = new System.Guid(0x50484945, 0x4745, 0x5453, 0x20, 0x00, 0x00,
                                                     0x00, 0x00, 0x00, 0x00, 0x13);
-            m_ConnectionPointContainer.FindConnectionPoint(ref instance, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -100,9 +100,9 @@ namespace DorraTec
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             // This GUID must match the source event interface the COM object exposes; the
             // dictionary provider uses a different final byte.
-            System.Guid instance = new System.Guid(0x50484945, 0x4745, 0x5453, 0x20, 0x00, 0x00,
+            System.Guid iid = new System.Guid(0x50484945, 0x4745, 0x5453, 0x20, 0x00, 0x00,
                                                     0x00, 0x00, 0x00, 0x00, 0x0B);
-            m_ConnectionPointContainer.FindConnectionPoint(ref instance, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint;
             // The sink list is created only here, so a null list means no connection point is held
             // and remove calls have nothing to do.
