@@ -6,8 +6,8 @@ namespace DorraTec
 
     /// <summary>
     /// COM-imported coclass: the runtime creates the underlying COM object and routes every extern
-    /// member through it, so no method here has a managed body. ClassInterface 0 means no class
-    /// interface is generated, and calls bind only through the listed interfaces.
+    /// member through it, so no method here has a managed body. ClassInterfaceType.None means no
+    /// class interface is generated, and calls bind only through the listed interfaces.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("50484945-4745-5453-3000-000000000010"), ComSourceInterfaces("DorraTec._IJalvavanTemperatureSensorEvents\0\0"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class JalvavanTemperatureSensorClass : IJalvavanTemperatureSensor, JalvavanTemperatureSensor, _IJalvavanTemperatureSensorEvents_Event, IJalvavan
